@@ -18,7 +18,7 @@ public static partial class DALTETECDal
     /// written to the console rather than passed up, so the caller only ever sees the returned
     /// flag. An invoice already marked complete is skipped with an early false.
     /// </summary>
-    public static bool InsertInvoiceBien(SqlConnection sqlConnection, MelroNo.ElbeNia.InvoiceInfo invoiceInfo )
+    public static bool InsertInvoiceBien(SqlConnection sqlConnection, BienService.InvoiceInfo invoiceInfo )
     {
         bool result = false;
         try
@@ -423,7 +423,7 @@ where SenderIndentifier=@SenderIndentifier and ISNULL(m.OurCode,'')=''";
                     // Each line is inserted first so that its new Id (invoiceitemid) is available
                     // to the discount, delivery, reference and tax rows that follow. These rows
                     // must stay after the line insert.
-                    foreach (MelroNo.ElbeNia.InvoiceLineType itemLine in invoice.InvoiceLine)
+                    foreach (BienService.InvoiceLineType itemLine in invoice.InvoiceLine)
                     {
                         var invoiceitemid = 0;
                         using (var comm = new SqlCommand())

@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Security.Cryptography;
 
-public static class DALTETECDal
+public static partial class DALTETECDal
 {
     /// <summary>
     /// Saves one received invoice with its sender and all line data over an already open

@@ -8,7 +8,7 @@ using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using static MelroNo.ElbeNia;
+using BienService;
 using System.Xml.Xsl;
 using System.ServiceModel;
 

@@ -1,10 +1,10 @@
-namespace MelroNo.ElbeNia {
+namespace BienService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class DateResponse : MelroNo.ElbeNia.Response {
+    public class DateResponse : BienService.Response {
         
         private System.DateTime valueField;
         

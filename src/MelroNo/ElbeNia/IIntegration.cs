@@ -1,4 +1,4 @@
-namespace MelroNo.ElbeNia {
+namespace BienService {
     using System.ServiceModel;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

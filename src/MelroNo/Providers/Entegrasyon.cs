@@ -149,6 +149,17 @@ namespace MelroNo.Providers
             }
         }
 
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, string _taxNumber)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, DateTime BaslangicTarih, DateTime BitisTarih)
+        {
+            throw new NotSupportedException();
+        }
+
         public class Entegrasyon
         {
             public decimal IslemNo { get; set; }

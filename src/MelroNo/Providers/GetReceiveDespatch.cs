@@ -18,6 +18,19 @@ namespace MelroNo.Providers
         public decimal _IslemNo;
         SqlConnection Conn = new SqlConnection();
 
+        /// <summary>
+        /// Without dates the window is Program's default: six days ago up to now.
+        /// </summary>
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType)
+        {
+            return RunJob(ConnectionString, IslemNo, _integrationType, DateTime.Now.AddDays(-6), DateTime.Now);
+        }
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, string _taxNumber)
+        {
+            throw new NotSupportedException();
+        }
+
         public string RunJob(string ConnectionString, string IslemNo, int _integrationType, DateTime BaslangicTarih, DateTime BitisTarih)
         {
             _connectionString = ConnectionString;

@@ -102,6 +102,11 @@ namespace MelroNo.Providers
             return data;
         }
 
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, string _taxNumber)
+        {
+            throw new NotSupportedException();
+        }
+
         /// <summary>
         /// Same as the IslemNo version, but it polls every invoice returned by
         /// GetInvoiceStatusList. The date range and type arguments are ignored.

@@ -75,5 +75,18 @@ namespace MelroNo.Providers
             return CheResult.Message;
         }
         #endregion
+
+        /// <summary>
+        /// The date range is ignored; this is the same as the IslemNo-only overload.
+        /// </summary>
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, DateTime BaslangicTarih, DateTime BitisTarih)
+        {
+            return RunJob(ConnectionString, IslemNo, _integrationType);
+        }
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, string _taxNumber)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

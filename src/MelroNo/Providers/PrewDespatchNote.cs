@@ -48,5 +48,15 @@ namespace MelroNo.Providers
 
             return message.Message;
         }
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, string _taxNumber)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, DateTime BaslangicTarih, DateTime BitisTarih)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

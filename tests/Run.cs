@@ -1,0 +1,36 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+
+namespace MelroNo.Tests
+{
+    /// <summary>
+    /// Runs MelroNo.exe under Mono the way a user starts it, with no input, and returns what it printed.
+    /// </summary>
+    static class Run
+    {
+        public static readonly string Exe = Path.Combine(Path.GetDirectoryName(typeof(Run).Assembly.Location), "MelroNo.exe");
+
+        public static string Program(params string[] args)
+        {
+            var info = new ProcessStartInfo("mono", "\"" + Exe + "\" " + string.Join(" ", Array.ConvertAll(args, a => "\"" + a + "\"")))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+                RedirectStandardInput = true,
+                WorkingDirectory = Path.GetDirectoryName(Exe),
+            };
+            info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (var process = System.Diagnostics.Process.Start(info))
+            {
+                process.StandardInput.Close();
+                var error = process.StandardError.ReadToEndAsync();
+                string output = process.StandardOutput.ReadToEnd();
+                if (!process.WaitForExit(300000))
+                    process.Kill();
+                return output + error.Result;
+            }
+        }
+    }
+}
