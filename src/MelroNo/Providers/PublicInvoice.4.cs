@@ -1098,6 +1098,774 @@ namespace MelroNo.Providers
 
                     }
 
+
+                    // The document parts below are built from the locals above; they are called while the
+                    // document is put together.
+                    object CalculateLine()
+                    {
+                        foreach (DataRow dr in dtI.Rows)
+                        {
+                            // Delivery details are fetched per row only for Export. Other types keep a fresh,
+                            // empty ExportLine.
+                            ExportLine ExportLine = new ExportLine();
+                            if (processType == ProcessType.Export)
+                                ExportLine = DALTETECDal.GetExportInvoiceLine(Con, IslemNo, dr["StokKodu"].ToString());
+                            ItemExportRecord itemExportRecord = new ItemExportRecord();
+                            // The single & evaluates both flags with no short-circuit. With both flags on, the
+                            // GTIP and the percent both come from the item record.
+                            if (_ihracKayitli & _efatauraKdvView)
+                                itemExportRecord = DALTETECDal.GetItemTaxPercent(Con, dr["StokKodu"].ToString());
+                            else if (_gtipView && !_ihracKayitli)
+                            {
+                                // In the GTIP-only path only the GTIP comes from the item record. The percent
+                                // is taken from the row's own Kdv column.
+                                var itemNoGtip = DALTETECDal.GetItemTaxPercent(Con, dr["StokKodu"].ToString());
+                                itemExportRecord.Gtip = itemNoGtip.Gtip;
+                                itemExportRecord.TaxPercent = Extantion.ChangeType<decimal>(dr["Kdv"]);
+                            }
+                            // VAT worked out from the item percent, used only for export-registered sales. For
+                            // example, 18 / 100 * 1000 = 180. When the flag is off the value is 0.
+                            var innKdvHesap = _ihracKayitli ? itemExportRecord.TaxPercent / 100 * Extantion.ChangeType<decimal>(dr["KdvsizSatirToplami"]) : 0;
+
+
+                            switch (processType)
+                            {
+                                #region E-Arşiv - E-Fatura - E-İrsaliye
+
+                                // Export and any unlisted type fall through to an invoice line. The list built
+                                // in the first switch must then be an InvoiceLineType list.
+                                case ProcessType.EInvoice:
+                                case ProcessType.EArchive:
+                                case ProcessType.EDespatch:
+                                case ProcessType.Export:
+                                default:
+                                    var invoicelinetype = new InvoiceLineType();
+                                    // SiraNo serves as the line ID and, further down, as
+                                    // CalculationSequenceNumeric. That second use needs it to convert to an
+                                    // int.
+                                    invoicelinetype.ID = new IDType() { Value = dr["SiraNo"].ToString() };
+                                    invoicelinetype.Note = new List<NoteType>()
+                                    {
+                                                new NoteType
+                                                {
+                                                    // The note joins code and name as "code - name". A DBNull
+                                                    // value gives an empty part, not an exception.
+                                                    Value =dr["StokKodu"].ToString()+" - "+dr["StokAdi"].ToString(),
+                                                }
+                                    }.ToArray();
+                                        invoicelinetype.InvoicedQuantity = new InvoicedQuantityType()
+                                        {
+                                            unitCode = dr["ISO_BIRIM"].ToString(),
+                                            Value = Extantion.ChangeType<decimal>(dr["Miktar"]),
+                                        };
+                                        // The same column is later used as the BaseAmount of the discount, so
+                                        // both values always match.
+                                        invoicelinetype.LineExtensionAmount = new LineExtensionAmountType()
+                                        {
+                                            currencyID = customerCompany.DOVIZ_KODU,
+                                            Value = Extantion.ChangeType<decimal>(dr["Isksuz_Satir_Toplami"])
+                                        };
+                                    // Export gets a full delivery block: address, INCOTERMS term, shipment,
+                                    // GTIP, transport mode and package. Other types with the export-registered
+                                    // or GTIP flag get a shipment carrying only the GTIP, keyed by SiraNo.
+                                    // Otherwise Delivery is null and the element is left out.
+                                    invoicelinetype.Delivery =
+                                            processType == ProcessType.Export ?
+                                            new List<DeliveryType>
+                                            {
+                                                new DeliveryType()
+                                                {
+                                                    DeliveryAddress = new AddressType()
+                                                    {
+                                                        StreetName = new StreetNameType() { Value = ExportLine.StreetName },
+                                                        BuildingName = new BuildingNameType() { Value = ExportLine.BuildingName },
+                                                        BuildingNumber = new BuildingNumberType() { Value = ExportLine.BuildingNumber },
+                                                        CityName = new CityNameType() { Value = ExportLine.CityName },
+                                                        CitySubdivisionName = new CitySubdivisionNameType() { Value = ExportLine.CitySubdivisionName },
+                                                        Country = new CountryType() { Name = new NameType1() { Value = ExportLine.CountryName } }
+                                                    },
+                                                    DeliveryTerms = new List<DeliveryTermsType>
+                                                    {
+                                                        new DeliveryTermsType()
+                                                        {
+                                                            // schemeID marks the code as an INCOTERMS delivery
+                                                            // term.
+                                                            ID = new IDType(){ schemeID="INCOTERMS",Value=ExportLine.DeliveryTermsCode}
+                                                        }
+                                                    }.ToArray(),
+                                                    Shipment = new ShipmentType()
+                                                    {
+                                                        ID = new IDType() { Value = ExportLine.ID },
+                                                        GoodsItem = new List<GoodsItemType>()
+                                                        {
+                                                            new GoodsItemType()
+                                                            {
+                                                                ID = new IDType(){Value= ExportLine.ID},
+                                                                RequiredCustomsID = new RequiredCustomsIDType() { Value = itemExportRecord.Gtip }
+                                                            }
+                                                        }.ToArray(),
+                                                        ShipmentStage = new List<ShipmentStageType>
+                                                        {
+                                                            new ShipmentStageType()
+                                                            {
+                                                                // Transport mode, package ID, quantity and package
+                                                                // type all come straight from ExportLine, with no
+                                                                // checks.
+                                                                TransportModeCode = new TransportModeCodeType(){Value=ExportLine.TransportModeCode}
+                                                            }
+                                                        }.ToArray(),
+                                                        TransportHandlingUnit = new List<TransportHandlingUnitType>
+                                                        {
+                                                            new TransportHandlingUnitType()
+                                                            {
+                                                                ActualPackage = new List<PackageType>()
+                                                                {
+                                                                    new PackageType()
+                                                                    {
+                                                                        ID = new IDType(){Value=ExportLine.ID},
+                                                                        Quantity = new QuantityType2(){Value=ExportLine.Quantity},
+                                                                        PackagingTypeCode=new PackagingTypeCodeType(){Value=ExportLine.PackagingTypeCode}
+                                                                    }
+                                                                }.ToArray()
+                                                            }
+                                                        }.ToArray()
+                                                    }
+                                                }
+                                            }.ToArray() :
+
+                                            _ihracKayitli || _gtipView ? (
+                                                new List<DeliveryType>
+                                                {
+                                                    new DeliveryType()
+                                                    {
+                                                        Shipment = new ShipmentType()
+                                                        {
+                                                            ID = new IDType(){Value=dr["SiraNo"].ToString()},
+                                                            GoodsItem = new List<GoodsItemType>()
+                                                            {
+                                                                new GoodsItemType()
+                                                                {
+                                                                    ID = new IDType(){Value=dr["SiraNo"].ToString()},
+                                                                    RequiredCustomsID = new RequiredCustomsIDType(){Value=itemExportRecord.Gtip}
+                                                                }
+                                                            }.ToArray(),
+                                                        }
+                                                    }
+                                                }
+                                            ).ToArray() : null;
+                                    // Exactly one discount entry is always written, even when the discount
+                                    // amount is zero.
+                                    invoicelinetype.AllowanceCharge = new AllowanceChargeType[]
+                                    {
+                                        new AllowanceChargeType()
+                                        {
+                                            // In UBL a ChargeIndicator of false marks the entry as an
+                                            // allowance (a discount), not a charge.
+                                            ChargeIndicator = new ChargeIndicatorType()
+                                            {
+                                                Value = false
+                                            },
+                                            Amount = new AmountType2()
+                                            {
+                                                currencyID = customerCompany.DOVIZ_KODU,
+                                                Value = Extantion.ChangeType<decimal>(dr["SatirIskontoToplami"])
+                                            },
+                                            BaseAmount = new BaseAmountType()
+                                            {
+                                                currencyID = customerCompany.DOVIZ_KODU,
+                                                Value = Extantion.ChangeType<decimal>(dr["Isksuz_Satir_Toplami"])
+                                            },
+                                            MultiplierFactorNumeric = new MultiplierFactorNumericType()
+                                            {
+                                                Value = ((Extantion.ChangeType<decimal>(dr["IskOran"]) > 0) ? Extantion.ChangeType<decimal>(dr["IskOran"]) / 100 : 0)
+                                            },
+                                            AllowanceChargeReason = new AllowanceChargeReasonType()
+                                            {
+                                                Value = dr["Iskonto_Aciklama"].ToString()
+                                            }
+                                        }
+                                    };
+                                    // When the row VAT is 0 and both the export-registered flag and the VAT
+                                    // setting are on, the computed innKdvHesap replaces it. The line total and
+                                    // the VAT subtotal share this rule and must stay equal.
+                                    invoicelinetype.TaxTotal = new TaxTotalType()
+                                    {
+                                        TaxAmount = new TaxAmountType()
+                                        {
+                                            currencyID = customerCompany.DOVIZ_KODU,
+                                            Value = Extantion.ChangeType<decimal>(dr["KdvToplami"]) == 0 & _ihracKayitli & _efatauraKdvView ? innKdvHesap : Extantion.ChangeType<decimal>(dr["KdvToplami"]),
+                                        },
+                                        TaxSubtotal = new TaxSubtotalType[]
+                                        {
+
+
+                                                    new TaxSubtotalType()
+                                                    {
+                                                        // Percent rule: if row VAT is 0 with both flags on,
+                                                        // the item record percent is used. Else, if row Kdv >
+                                                        // 0, the sale is not export-registered and the VAT
+                                                        // setting is on, the row Kdv is used. In every other
+                                                        // case it is 0. The exemption reason and code are
+                                                        // written only when the item has a Tip 1 or Tip 2
+                                                        // entry with a non-empty value. The value written
+                                                        // comes from the first entry whose Tip is not 3.
+                                                        TaxableAmount = new TaxableAmountType()
+                                                        {
+                                                            currencyID = customerCompany.DOVIZ_KODU,
+                                                            Value =  Extantion.ChangeType<decimal>(dr["KdvsizSatirToplami"])
+                                                        },
+                                                        TaxAmount = new TaxAmountType()
+                                                        {
+                                                            currencyID = customerCompany.DOVIZ_KODU,
+                                                            Value = Extantion.ChangeType<decimal>(dr["KdvToplami"]) ==   0 & _ihracKayitli & _efatauraKdvView ? innKdvHesap : Extantion.ChangeType<decimal>(dr["KdvToplami"]),
+                                                        },
+                                                        CalculationSequenceNumeric = new CalculationSequenceNumericType()
+                                                        {
+                                                            Value = Convert.ToInt32(dr["SiraNo"])
+                                                        },
+                                                        Percent = new PercentType1()
+                                                        {
+                                                            Value =  Extantion.ChangeType<decimal>(dr["KdvToplami"]) == 0 & _ihracKayitli & _efatauraKdvView ? itemExportRecord.TaxPercent : (Extantion.ChangeType<decimal>(dr["Kdv"]) > 0 && !_ihracKayitli ) & _efatauraKdvView ? Extantion.ChangeType<decimal>(dr["Kdv"]) : 0
+                                                        },
+                                                        TaxCategory = new TaxCategoryType()
+                                                        {
+                                                            TaxScheme = new TaxSchemeType()
+                                                            {
+                                                                TaxTypeCode = new TaxTypeCodeType() { Value = "0015", name = "KDV" },
+                                                                Name = new NameType1() {Value= "KDV" },
+                                                            },
+                                                            TaxExemptionReason = string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 1 && x.ItemCode == Extantion.ToStringNullSafe(dr["StokKodu"])).FirstOrDefault()?.Description) && string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 2 && x.ItemCode == Extantion.ToStringNullSafe(dr["StokKodu"])).FirstOrDefault()?.Description) ? (TaxExemptionReasonType)null : new TaxExemptionReasonType() { Value = exemptions.Where(x => x.Tip != 3 && x.ItemCode == Extantion.ToStringNullSafe(dr["StokKodu"])).FirstOrDefault()?.Description },
+                                                            TaxExemptionReasonCode = string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 1 && x.ItemCode == Extantion.ToStringNullSafe(dr["StokKodu"])).FirstOrDefault()?.Code) && string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 2 && x.ItemCode == Extantion.ToStringNullSafe(dr["StokKodu"])).FirstOrDefault()?.Code) ? (TaxExemptionReasonCodeType)null : new TaxExemptionReasonCodeType() { Value = exemptions.Where(x => x.Tip != 3 && x.ItemCode == Extantion.ToStringNullSafe(dr["StokKodu"])).FirstOrDefault()?.Code },
+                                                        }
+                                                    },
+                                                    Extantion.ChangeType<decimal>(dr["OTVOrani"]) > 0 ? new TaxSubtotalType()
+                                                    {
+                                                        TaxableAmount = new TaxableAmountType()
+                                                        {
+                                                            currencyID = customerCompany.DOVIZ_KODU,
+                                                            Value = Extantion.ChangeType<decimal>(dr["OTVsizSatirToplami"])
+                                                        },
+                                                        TaxAmount = new TaxAmountType()
+                                                        {
+                                                            currencyID = customerCompany.DOVIZ_KODU,
+                                                            Value = Extantion.ChangeType<decimal>(dr["OtvToplami"])
+                                                        },
+                                                        CalculationSequenceNumeric = new CalculationSequenceNumericType()
+                                                        {
+                                                            Value = Convert.ToInt32(dr["SiraNo"])
+                                                        },
+                                                        Percent = new PercentType1()
+                                                        {
+                                                            Value = Convert.ToDecimal(dr["OTVOrani"]),
+                                                        },
+                                                        TaxCategory = new TaxCategoryType()
+                                                        {
+                                                            TaxScheme = new TaxSchemeType()
+                                                            {
+                                                                TaxTypeCode = new TaxTypeCodeType() { Value = "4171", name = "OTV" },
+                                                                Name = new NameType1() { Value = "OTV" }
+                                                            }
+                                                        },
+                                                    } : null
+                                        }
+                                    };
+
+                                    // The item is identified by the stock code only. No buyer or manufacturer
+                                    // IDs are set.
+                                    invoicelinetype.Item = new ItemType()
+                                    {
+                                        Name = new NameType1 { Value = dr["StokAdi"].ToString() },
+                                        SellersItemIdentification = new ItemIdentificationType() { ID = new IDType { Value = Extantion.ToStringNullSafe(dr["StokKodu"]) } }
+                                    };
+
+                                    // Convert.ToDecimal throws on DBNull, so every row needs a unit price.
+                                    invoicelinetype.Price = new PriceType()
+                                    {
+                                        PriceAmount = new PriceAmountType()
+                                        {
+                                            currencyID = customerCompany.DOVIZ_KODU,
+                                            Value = System.Convert.ToDecimal(dr["ToplamBirimFiyat"]),
+                                        }
+                                    };
+
+                                    ((dynamic)lines).Add(invoicelinetype);
+                                    // Each row adds exactly one line, so output order follows the row order of
+                                    // dtI.
+                                    break;
+                                #endregion
+
+                                #region İade Satırı
+                                // A credit note line differs from an invoice line in two ways: it has
+                                // CreditedQuantity, and TaxTotal is an array.
+                                case ProcessType.CreditNote:
+                                    var creditnotelinetype = new CreditNoteLineType();
+                                    creditnotelinetype.ID = new IDType() { Value = dr["SiraNo"].ToString() };
+                                    creditnotelinetype.Note = new List<NoteType>()
+                                    {
+                                                new NoteType
+                                                {
+                                                    Value =dr["StokKodu"].ToString()+" - "+dr["StokAdi"].ToString(),
+                                                }
+                                    }.ToArray();
+                                        // Quantity and unit come from the same columns as on invoice lines.
+                                        creditnotelinetype.CreditedQuantity = new CreditedQuantityType()
+                                        {
+                                            unitCode = dr["ISO_BIRIM"].ToString(),
+                                            Value = Extantion.ChangeType<decimal>(dr["Miktar"]),
+                                        };
+                                        creditnotelinetype.LineExtensionAmount = new LineExtensionAmountType()
+                                        {
+                                            currencyID = customerCompany.DOVIZ_KODU,
+                                            Value = Extantion.ChangeType<decimal>(dr["Isksuz_Satir_Toplami"])
+                                        };
+                                    // Inside this case ProcessType is CreditNote, so the second condition
+                                    // decides between a GTIP-only shipment and no delivery at all.
+                                    creditnotelinetype.Delivery =
+                                        processType == ProcessType.Export ?
+                                        new List<DeliveryType>
+                                        {
+                                            new DeliveryType()
+                                            {
+                                                DeliveryAddress = new AddressType()
+                                                {
+                                                    StreetName = new StreetNameType() { Value = ExportLine.StreetName },
+                                                    BuildingName = new BuildingNameType() { Value = ExportLine.BuildingName },
+                                                    BuildingNumber = new BuildingNumberType() { Value = ExportLine.BuildingNumber },
+                                                    CityName = new CityNameType() { Value = ExportLine.CityName },
+                                                    CitySubdivisionName = new CitySubdivisionNameType() { Value = ExportLine.CitySubdivisionName },
+                                                    Country = new CountryType() { Name = new NameType1() { Value = ExportLine.CountryName } }
+                                                },
+                                                DeliveryTerms = new List<DeliveryTermsType>
+                                                {
+                                                    new DeliveryTermsType()
+                                                    {
+                                                        ID = new IDType(){ schemeID="INCOTERMS",Value=ExportLine.DeliveryTermsCode}
+                                                    }
+                                                }.ToArray(),
+                                                Shipment = new ShipmentType()
+                                                {
+                                                    ID = new IDType() { Value = ExportLine.ID },
+                                                    GoodsItem = new List<GoodsItemType>()
+                                                    {
+                                                        new GoodsItemType()
+                                                        {
+                                                            ID = new IDType(){Value= ExportLine.ID},
+                                                            RequiredCustomsID = new RequiredCustomsIDType() { Value = ExportLine.RequiredCustomsID }
+                                                        }
+                                                    }.ToArray(),
+                                                    ShipmentStage = new List<ShipmentStageType>
+                                                    {
+                                                        new ShipmentStageType()
+                                                        {
+                                                            TransportModeCode = new TransportModeCodeType(){Value=ExportLine.TransportModeCode}
+                                                        }
+                                                    }.ToArray(),
+                                                    TransportHandlingUnit = new List<TransportHandlingUnitType>
+                                                    {
+                                                        new TransportHandlingUnitType()
+                                                        {
+                                                            ActualPackage = new List<PackageType>()
+                                                            {
+                                                                new PackageType()
+                                                                {
+                                                                    ID = new IDType(){Value=ExportLine.ID},
+                                                                    Quantity = new QuantityType2(){Value=ExportLine.Quantity},
+                                                                    PackagingTypeCode=new PackagingTypeCodeType(){Value=ExportLine.PackagingTypeCode}
+                                                                }
+                                                            }.ToArray()
+                                                        }
+                                                    }.ToArray()
+                                                }
+                                            }
+                                        }.ToArray() :
+                                        _ihracKayitli || _gtipView ? (
+                                                new List<DeliveryType>
+                                                {
+                                                    new DeliveryType()
+                                                    {
+                                                        Shipment = new ShipmentType()
+                                                        {
+                                                            ID = new IDType(){Value=dr["SiraNo"].ToString()},
+                                                            GoodsItem = new List<GoodsItemType>()
+                                                            {
+                                                                new GoodsItemType()
+                                                                {
+                                                                    ID = new IDType(){Value=dr["SiraNo"].ToString()},
+                                                                    RequiredCustomsID = new RequiredCustomsIDType(){Value=itemExportRecord.Gtip}
+                                                                }
+                                                            }.ToArray(),
+                                                        }
+                                                    }
+                                                }
+                                            ).ToArray() : null;
+                                    // The same single allowance as on invoice lines. The multiplier is the
+                                    // percent over 100: an IskOran of 15 gives 0.15, and zero or less gives 0.
+                                    creditnotelinetype.AllowanceCharge = new AllowanceChargeType[]
+                                    {
+                                        new AllowanceChargeType()
+                                        {
+                                            ChargeIndicator = new ChargeIndicatorType()
+                                            {
+                                                Value = false
+                                            },
+                                            MultiplierFactorNumeric = new MultiplierFactorNumericType()
+                                            {
+                                                Value = ((Extantion.ChangeType<decimal>(dr["IskOran"]) > 0) ? Extantion.ChangeType<decimal>(dr["IskOran"]) / 100 : 0)
+                                            },
+                                            Amount = new AmountType2()
+                                            {
+                                                currencyID = customerCompany.DOVIZ_KODU,
+                                                Value = Extantion.ChangeType<decimal>(dr["SatirIskontoToplami"])
+                                            },
+                                            BaseAmount = new BaseAmountType()
+                                            {
+                                                currencyID = customerCompany.DOVIZ_KODU,
+                                                Value = Extantion.ChangeType<decimal>(dr["Isksuz_Satir_Toplami"])
+                                            },
+                                            AllowanceChargeReason = new AllowanceChargeReasonType()
+                                            {
+                                                Value = dr["Iskonto_Aciklama"].ToString()
+                                            }
+                                        }
+                                    };
+                                    // The VAT amount follows the same substitution rule as on invoice lines,
+                                    // and the line total and subtotal must stay equal.
+                                    creditnotelinetype.TaxTotal = new TaxTotalType[]
+                                    {
+                                        new TaxTotalType()
+                                        {
+                                            TaxAmount = new TaxAmountType()
+                                            {
+                                                currencyID = customerCompany.DOVIZ_KODU,
+                                                Value = Extantion.ChangeType<decimal>(dr["KdvToplami"]) ==   0 & _ihracKayitli & _efatauraKdvView ?    innKdvHesap : Extantion.ChangeType<decimal>(dr["KdvToplami"]),
+                                            },
+                                            TaxSubtotal = new TaxSubtotalType[]
+                                            {
+                                                new TaxSubtotalType()
+                                                {
+                                                    // Percent here is always itemExportRecord.TaxPercent. It
+                                                    // keeps its newly constructed value unless one of the
+                                                    // branches before this switch filled it.
+                                                    TaxableAmount = new TaxableAmountType()
+                                                    {
+                                                        currencyID = customerCompany.DOVIZ_KODU,
+                                                        Value = Extantion.ChangeType<decimal>(dr["KdvsizSatirToplami"])
+                                                    },
+                                                    TaxAmount = new TaxAmountType()
+                                                    {
+                                                        currencyID = customerCompany.DOVIZ_KODU,
+                                                        Value =  Extantion.ChangeType<decimal>(dr["KdvToplami"]) ==   0 & _ihracKayitli & _efatauraKdvView ?   innKdvHesap : Extantion.ChangeType<decimal>(dr["KdvToplami"]),
+                                                    },
+                                                    CalculationSequenceNumeric = new CalculationSequenceNumericType()
+                                                    {
+                                                        Value = Convert.ToInt32(dr["SiraNo"])
+                                                    },
+                                                    Percent = new PercentType1()
+                                                    {
+                                                        Value = itemExportRecord.TaxPercent
+                                                    },
+                                                    TaxCategory = new TaxCategoryType()
+                                                    {
+                                                        TaxScheme = new TaxSchemeType()
+                                                        {
+                                                            TaxTypeCode = new TaxTypeCodeType() { Value = "0015", name = "KDV" },
+                                                            Name = new NameType1() { Value = "KDV" },
+                                                        },
+                                                        TaxExemptionReason = string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 1 && x.ItemCode == Extantion.ToStringNullSafe(dr["StokKodu"])).FirstOrDefault()?.Description) && string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 2 && x.ItemCode == Extantion.ToStringNullSafe(dr["StokKodu"])).FirstOrDefault()?.Description) ? (TaxExemptionReasonType)null : new TaxExemptionReasonType() { Value = exemptions.Where(x => x.Tip != 3 && x.ItemCode == Extantion.ToStringNullSafe(dr["StokKodu"])).FirstOrDefault()?.Description },
+                                                        TaxExemptionReasonCode = string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 1 && x.ItemCode == Extantion.ToStringNullSafe(dr["StokKodu"])).FirstOrDefault()?.Code) && string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 2 && x.ItemCode == Extantion.ToStringNullSafe(dr["StokKodu"])).FirstOrDefault()?.Code) ? (TaxExemptionReasonCodeType)null : new TaxExemptionReasonCodeType() { Value = exemptions.Where(x => x.Tip != 3 && x.ItemCode == Extantion.ToStringNullSafe(dr["StokKodu"])).FirstOrDefault()?.Code },
+                                                    }
+                                                },
+                                                Extantion.ChangeType<decimal>(dr["OTVOrani"]) > 0 ? new TaxSubtotalType()
+                                                    {
+                                                        TaxableAmount = new TaxableAmountType()
+                                                        {
+                                                            currencyID = customerCompany.DOVIZ_KODU,
+                                                            Value = Extantion.ChangeType<decimal>(dr["OTVsizSatirToplami"])
+                                                        },
+                                                        TaxAmount = new TaxAmountType()
+                                                        {
+                                                            currencyID = customerCompany.DOVIZ_KODU,
+                                                            Value = Extantion.ChangeType<decimal>(dr["OtvToplami"])
+                                                        },
+                                                        CalculationSequenceNumeric = new CalculationSequenceNumericType()
+                                                        {
+                                                            Value = Convert.ToInt32(dr["SiraNo"])
+                                                        },
+                                                        Percent = new PercentType1()
+                                                        {
+                                                            Value = Convert.ToDecimal(dr["OTVOrani"]),
+                                                        },
+                                                        TaxCategory = new TaxCategoryType()
+                                                        {
+                                                            TaxScheme = new TaxSchemeType()
+                                                            {
+                                                                TaxTypeCode = new TaxTypeCodeType() { Value = "4171", name = "OTV" },
+                                                                Name = new NameType1() { Value = "OTV" }
+                                                            }
+                                                        },
+                                                    } : null
+                                            }
+                                        }
+                                    };
+                                    // Item name and seller ID are built the same way as on invoice lines.
+                                    creditnotelinetype.Item = new ItemType()
+                                    {
+                                        Name = new NameType1 { Value = dr["StokAdi"].ToString() },
+                                        SellersItemIdentification =
+                                                new ItemIdentificationType() { ID = new IDType { Value = Extantion.ToStringNullSafe(dr["StokKodu"]) } }
+                                    };
+
+                                    // The unit price again needs a non-null value.
+                                    creditnotelinetype.Price = new PriceType()
+                                    {
+                                        PriceAmount = new PriceAmountType()
+                                        {
+                                            currencyID = customerCompany.DOVIZ_KODU,
+                                            Value = System.Convert.ToDecimal(dr["ToplamBirimFiyat"]),
+                                        }
+                                    };
+
+                                    ((dynamic)lines).Add(creditnotelinetype);
+                                    // The OTV subtotal is present only when OTVOrani > 0. Otherwise the second
+                                    // array element is null.
+                                    break;
+                                #endregion
+                            }
+                        }
+                        // The dynamic call resolves to List<T>.ToArray; the typed array comes back as object.
+                        return ((dynamic)lines).ToArray();
+                    }
+
+                    // Returns every tax subtotal gathered so far; a second call appends to the entries of the
+                    // first and returns them all.
+                    TaxSubtotalType[] CalculateTax()
+                    {
+                        // The export-registered VAT path returns early. When it runs, the normal tax rows
+                        // in dtT and the credit-note rows in dtC are never added, even for a credit note.
+                        if (_ihracKayitli && _efatauraKdvView)
+                        {
+                            DataTable itemExportRecorderTax = DALTETECDal.GetItemExportRecorderTax(Con, IslemNo);
+                            // Sum of SonTutar across every export row. An empty table gives 0 and adds no
+                            // subtotals.
+                            decimal totalTaxAmount = itemExportRecorderTax.AsEnumerable().Sum(delegate (DataRow x)
+                            {
+                                return x["SonTutar"].ChangeType<decimal>();
+                            });
+                            foreach (DataRow item in itemExportRecorderTax.Rows)
+                            {
+                                // The exemption reason and code are added only when a Tip 1 or Tip 2
+                                // exemption exists for this VAT rate with a non-empty text. The value
+                                // itself comes from the first exemption in list order whose Tip is not 3,
+                                // so either Tip can win. Rates are compared as decimals, so 18 and 18.00
+                                // match.
+                                _taxSubtotalList.Add(new TaxSubtotalType
+                                {
+                                    TaxableAmount = new TaxableAmountType
+                                    {
+                                        currencyID = customerCompany.DOVIZ_KODU,
+                                        Value = totalTaxAmount
+                                    },
+                                    TaxAmount = new TaxAmountType
+                                    {
+                                        currencyID = customerCompany.DOVIZ_KODU,
+                                        Value = item["TaxAmount"].ChangeType<decimal>()
+                                    },
+                                    CalculationSequenceNumeric = new CalculationSequenceNumericType
+                                    {
+                                        Value = item["CalculationSequenceNumeric"].ChangeType<decimal>()
+                                    },
+                                    Percent = new PercentType1
+                                    {
+                                        Value = item["KDV_ORANI"].ChangeType<decimal>()
+                                    },
+                                    TaxCategory = new TaxCategoryType
+                                    {
+                                        TaxScheme = new TaxSchemeType
+                                        {
+                                            Name = new NameType1
+                                            {
+                                                Value = "KDV"
+                                            },
+                                            TaxTypeCode = new TaxTypeCodeType
+                                            {
+                                                Value = "0015"
+                                            }
+                                        },
+                                        TaxExemptionReason = ((string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 1 && (decimal)x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description) && string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 2 && (decimal)x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description)) ? null : new TaxExemptionReasonType
+                                        {
+                                            Value = exemptions.Where((Exemption x) => x.Tip != 3 && (decimal)x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description
+                                        }),
+                                        TaxExemptionReasonCode = ((string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 1 && (decimal)x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code) && string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 2 && (decimal)x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code)) ? null : new TaxExemptionReasonCodeType
+                                        {
+                                            Value = exemptions.Where((Exemption x) => x.Tip != 3 && (decimal)x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code
+                                        })
+                                    }
+                                });
+                            }
+                            // A snapshot array is returned; later additions to _taxSubtotalList do not
+                            // change it.
+                            return _taxSubtotalList.ToArray();
+                        }
+                        // Each dtT row becomes one subtotal. Percent comes from Deger, and exemptions are
+                        // matched on that same Deger value. With an empty table nothing is added.
+                        foreach (DataRow item2 in dtT.Rows)
+                        {
+                            // Exemption lookup follows the same rule as the export path. Tip 3 exemptions
+                            // are never written on a tax subtotal, and a Tip 1 or Tip 2 match with blank
+                            // text leaves the element out.
+                            _taxSubtotalList.Add(new TaxSubtotalType
+                            {
+                                TaxableAmount = new TaxableAmountType
+                                {
+                                    currencyID = customerCompany.DOVIZ_KODU,
+                                    Value = item2["TaxableAmount"].ChangeType<decimal>()
+                                },
+                                TaxAmount = new TaxAmountType
+                                {
+                                    currencyID = customerCompany.DOVIZ_KODU,
+                                    Value = item2["TaxAmount"].ChangeType<decimal>()
+                                },
+                                CalculationSequenceNumeric = new CalculationSequenceNumericType
+                                {
+                                    Value = item2["CalculationSequenceNumeric"].ChangeType<decimal>()
+                                },
+                                Percent = new PercentType1
+                                {
+                                    Value = item2["Deger"].ChangeType<decimal>()
+                                },
+                                TaxCategory = new TaxCategoryType
+                                {
+                                    TaxScheme = new TaxSchemeType
+                                    {
+                                        Name = new NameType1
+                                        {
+                                            Value = item2["Oran"].ToStringNullSafe()
+                                        },
+                                        TaxTypeCode = new TaxTypeCodeType
+                                        {
+                                            Value = item2["VergiKodu"].ToStringNullSafe()
+                                        }
+                                    },
+                                    TaxExemptionReason = ((string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 1 && (decimal)x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Description) && string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 2 && (decimal)x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Description)) ? null : new TaxExemptionReasonType
+                                    {
+                                        Value = exemptions.Where((Exemption x) => x.Tip != 3 && (decimal)x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Description
+                                    }),
+                                    TaxExemptionReasonCode = ((string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 1 && (decimal)x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Code) && string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 2 && (decimal)x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Code)) ? null : new TaxExemptionReasonCodeType
+                                    {
+                                        Value = exemptions.Where((Exemption x) => x.Tip != 3 && (decimal)x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Code
+                                    })
+                                }
+                            });
+                        }
+                        // Credit-note rows are appended after all normal tax rows, so the array keeps that
+                        // order.
+                        if (processType == ProcessType.CreditNote)
+                        {
+                            foreach (DataRow item3 in dtC.Rows)
+                            {
+                                // Percent is read from Mustahsil_ORANI, but exemptions are matched on
+                                // KDV_ORANI. The row must carry both columns.
+                                _taxSubtotalList.Add(new TaxSubtotalType
+                                {
+                                    TaxableAmount = new TaxableAmountType
+                                    {
+                                        currencyID = customerCompany.DOVIZ_KODU,
+                                        Value = item3["TaxableAmount"].ChangeType<decimal>()
+                                    },
+                                    TaxAmount = new TaxAmountType
+                                    {
+                                        currencyID = customerCompany.DOVIZ_KODU,
+                                        Value = item3["TaxableAmount"].ChangeType<decimal>()
+                                    },
+                                    CalculationSequenceNumeric = new CalculationSequenceNumericType
+                                    {
+                                        Value = item3["CalculationSequenceNumeric"].ChangeType<decimal>()
+                                    },
+                                    Percent = new PercentType1
+                                    {
+                                        Value = item3["Mustahsil_ORANI"].ChangeType<decimal>()
+                                    },
+                                    TaxCategory = new TaxCategoryType
+                                    {
+                                        TaxScheme = new TaxSchemeType
+                                        {
+                                            Name = new NameType1
+                                            {
+                                                Value = item3["Adi"].ToStringNullSafe()
+                                            },
+                                            TaxTypeCode = new TaxTypeCodeType
+                                            {
+                                                Value = item3["OrjinalKodu"].ToStringNullSafe()
+                                            }
+                                        },
+                                        TaxExemptionReason = ((string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 1 && (decimal)x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description) && string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 2 && (decimal)x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description)) ? null : new TaxExemptionReasonType
+                                        {
+                                            Value = exemptions.Where((Exemption x) => x.Tip != 3 && (decimal)x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description
+                                        }),
+                                        TaxExemptionReasonCode = ((string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 1 && (decimal)x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code) && string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 2 && (decimal)x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code)) ? null : new TaxExemptionReasonCodeType
+                                        {
+                                            Value = exemptions.Where((Exemption x) => x.Tip != 3 && (decimal)x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code
+                                        })
+                                    }
+                                });
+                            }
+                        }
+                        // As on the export path, this returns everything accumulated in _taxSubtotalList,
+                        // including any earlier calls.
+                        return _taxSubtotalList.ToArray();
+                    }
+
+                    // Builds one subtotal per withholding, appended to taxSubtotalList, which is returned.
+                    List<TaxSubtotalType> CalculateWithholdingTax()
+                    {
+                        withholdings.ForEach(delegate (Withholding w)
+                        {
+                            // Percent is reported only when there is withheld tax. For example, a 20
+                            // percent line with a tax amount of 0 is written with Percent 0 rather than
+                            // 20.
+                            taxSubtotalList.Add(new TaxSubtotalType
+                            {
+                                TaxAmount = new TaxAmountType
+                                {
+                                    Value = Convert.ToDecimal(w.TaxAmount),
+                                    currencyID = customerCompany.DOVIZ_KODU
+                                },
+                                Percent = new PercentType1
+                                {
+                                    Value = ((Convert.ToDecimal(w.TaxAmount) != 0m) ? Convert.ToDecimal(w.Percent) : 0m)
+                                },
+                                TaxCategory = new TaxCategoryType
+                                {
+                                    TaxScheme = new TaxSchemeType
+                                    {
+                                        TaxTypeCode = new TaxTypeCodeType
+                                        {
+                                            Value = w.TaxTypeCode
+                                        },
+                                        Name = new NameType1
+                                        {
+                                            Value = w.TaxTypeName
+                                        }
+                                    }
+                                }
+                            });
+                        });
+                        return taxSubtotalList;
+                    }
+
+                    // Appends one note per withheld item to noteTypes.
+                    void AddTevkifatNote(Tevkifat tevkifat)
+                    {
+                        noteTypes.Add(new NoteType
+                        {
+                            Value = "Stok Adı:" + tevkifat.StokAdi + " Tvkf Kod:" + tevkifat.TevkifatKodu + " Tvkf %:" + tevkifat.TevkifatOrani + " Tvkf Ttr :" + tevkifat.TevkifatTutari.ToStringNullSafe()
+                        });
+                    }
+
+                    XmlSerializerNamespaces ns()
+                    {
+                        return GetXmlNamespaces();
+                    }
                 }
 
                 // Reached only when the credential check above fails.
