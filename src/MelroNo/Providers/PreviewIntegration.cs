@@ -31,24 +31,24 @@ namespace MelroNo.Providers
                 case IntegrationType.DRAVIDOR:
 
                     flag = invoice.CreateInvoice(
-                    ConnectionString: ConnectionString,
-                    IslemNo: Extantion.ChangeType<decimal>(IslemNo),
+                    pConnectionString: ConnectionString,
+                    pIslemNo: Extantion.ChangeType<decimal>(IslemNo),
                     integrationType: integrationType,
-                    invoiceType: ProcessType.EInvoice,
+                    processType: ProcessType.EInvoice,
                     fileType: FileType.Pdf,
-                    isOnlyCreateInvoice: 1);
+                    PreviewIntegrastion: 1);
 
                     break;
 
                 case IntegrationType.EDM:
 
                     flag = invoice.CreateInvoice(
-                    ConnectionString: ConnectionString,
-                    IslemNo: Extantion.ChangeType<decimal>(IslemNo),
+                    pConnectionString: ConnectionString,
+                    pIslemNo: Extantion.ChangeType<decimal>(IslemNo),
                     integrationType: integrationType,
-                    invoiceType: ProcessType.EInvoice,
+                    processType: ProcessType.EInvoice,
                     fileType: FileType.Pdf,
-                    isOnlyCreateInvoice: 1);
+                    PreviewIntegrastion: 1);
 
                     // The integrator step runs only when local creation succeeded and produced an
                     // invoice number; otherwise the creation result is returned as it is.
@@ -66,12 +66,12 @@ namespace MelroNo.Providers
                 case IntegrationType.MySoft:
 
                     flag = invoice.CreateInvoice(
-                    ConnectionString: ConnectionString,
-                    IslemNo: Extantion.ChangeType<decimal>(IslemNo),
+                    pConnectionString: ConnectionString,
+                    pIslemNo: Extantion.ChangeType<decimal>(IslemNo),
                     integrationType: integrationType,
-                    invoiceType: ProcessType.EInvoice,
+                    processType: ProcessType.EInvoice,
                     fileType: FileType.Pdf,
-                    isOnlyCreateInvoice: 1);
+                    PreviewIntegrastion: 1);
 
                     if (flag.Sucess && !string.IsNullOrWhiteSpace(flag.InvoiceNo))
                     {
@@ -85,12 +85,12 @@ namespace MelroNo.Providers
                 case IntegrationType.Bien:
 
                     flag = invoice.CreateInvoice(
-                    ConnectionString: ConnectionString,
-                    IslemNo: Extantion.ChangeType<decimal>(IslemNo),
+                    pConnectionString: ConnectionString,
+                    pIslemNo: Extantion.ChangeType<decimal>(IslemNo),
                     integrationType: integrationType,
-                    invoiceType: ProcessType.EInvoice,
+                    processType: ProcessType.EInvoice,
                     fileType: FileType.Pdf,
-                    isOnlyCreateInvoice: 1);
+                    PreviewIntegrastion: 1);
 
                     if (flag.Sucess && !string.IsNullOrWhiteSpace(flag.InvoiceNo))
                     {

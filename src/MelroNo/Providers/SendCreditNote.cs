@@ -54,10 +54,10 @@ namespace MelroNo.Providers
                     PublicInvoice _invoice = new PublicInvoice();
 
                     flag = _invoice.CreateInvoice(
-                    ConnectionString: ConnectionString,
-                    IslemNo: Extantion.ChangeType<decimal>(IslemNo),
+                    pConnectionString: ConnectionString,
+                    pIslemNo: Extantion.ChangeType<decimal>(IslemNo),
                     integrationType: IntegrationType.MySoft,
-                    invoiceType: ProcessType.CreditNote,
+                    processType: ProcessType.CreditNote,
                     fileType: MelroNo.IntecrationInvoice.FileType.Pdf);
 
 
@@ -72,10 +72,10 @@ namespace MelroNo.Providers
                     // Bien builds and sends the credit note in one call, with no separate local
                     // creation step.
                     flag = _eInvoiceBien.CreateInvoice(
-                    ConnectionString: ConnectionString,
-                    IslemNo: Extantion.ChangeType<decimal>(IslemNo),
+                    pConnectionString: ConnectionString,
+                    pIslemNo: Extantion.ChangeType<decimal>(IslemNo),
                     integrationType: IntegrationType.Bien,
-                    invoiceType: ProcessType.CreditNote);
+                    processType: ProcessType.CreditNote);
 
                     break;
 

@@ -1,0 +1,71 @@
+using MelroNo.EDM;
+using MelroNo.IntecrationInvoice;
+using MelroNo.Servicess;
+using System;
+using TelraDex.Providers;
+
+namespace MelroNo.Providers
+{
+    /// <summary>
+    /// Creates the invoice of one IslemNo and sends it (PreviewIntegrastion 0): PublicInvoice
+    /// sends it itself, and for EDM and MySoft the result is then passed on to that integrator's
+    /// own service; Bien builds and sends it again itself. Returns "OK" when the send succeeded,
+    /// otherwise the message.
+    /// </summary>
+    public class SendIntegration : IJob
+    {
+        /// <summary>
+        /// Set by AutomaticSendInvoice: the senders then read the integrator from the settings
+        /// and open no document, and a failure does not wait for console input.
+        /// </summary>
+        public bool automatikFatura = false;
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType)
+        {
+            var flag = new GenericReturn();
+
+            var integrationType = (IntegrationType)_integrationType;
+
+            PublicInvoice invoice = new PublicInvoice { OtomatikFatura = automatikFatura };
+
+            switch (integrationType)
+            {
+                case IntegrationType.DRAVIDOR:
+                    flag = invoice.CreateInvoice(ConnectionString, Extantion.ChangeType<decimal>(IslemNo), 0, integrationType, ProcessType.EInvoice, FileType.Pdf);
+                    break;
+
+                case IntegrationType.EDM:
+                    flag = invoice.CreateInvoice(ConnectionString, Extantion.ChangeType<decimal>(IslemNo), 0, integrationType, ProcessType.EInvoice, FileType.Pdf);
+                    if (flag.Sucess && !string.IsNullOrWhiteSpace(flag.InvoiceNo))
+                        flag = new EInvoiceArchiveService().CreateInvoice(ConnectionString, Extantion.ChangeType<decimal>(IslemNo), flag).genericReturn;
+                    break;
+
+                case IntegrationType.MySoft:
+                    flag = invoice.CreateInvoice(ConnectionString, Extantion.ChangeType<decimal>(IslemNo), 0, integrationType, ProcessType.EInvoice, FileType.Pdf);
+                    if (flag.Sucess && !string.IsNullOrWhiteSpace(flag.InvoiceNo))
+                        flag = new EInvoiceMySoftService().CreateInvoiceAsync(ConnectionString, Extantion.ChangeType<decimal>(IslemNo), flag).Result.genericReturn;
+                    break;
+
+                case IntegrationType.Bien:
+                    flag = new BienPublicInvoice { OtomatikFatura = automatikFatura }.CreateInvoice(ConnectionString, Extantion.ChangeType<decimal>(IslemNo), 0, IntegrationType.Bien, ProcessType.EInvoice);
+                    break;
+            }
+
+            Console.WriteLine(flag.Message);
+            if (!flag.Sucess && !automatikFatura)
+                Console.ReadLine();
+
+            return flag.Sucess ? "OK" : flag.Message;
+        }
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, string _taxNumber)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, DateTime BaslangicTarih, DateTime BitisTarih)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}
