@@ -13,7 +13,6 @@ public static class UblNamespaces
     public const string Udt = "urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2";
     public const string Cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
     public const string Cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2";
-    public const string Ext = "urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2";
     public const string InvoiceNs = "urn:oasis:names:specification:ubl:schema:xsd:Invoice-2";
     public const string CreditNoteNs = "urn:oasis:names:specification:ubl:schema:xsd:CreditNote-2";
     public const string DespatchAdviceNs = "urn:oasis:names:specification:ubl:schema:xsd:DespatchAdvice-2";
@@ -36,8 +35,6 @@ public partial class IdentifierType
 [XmlType(Namespace = Udt)]
 public partial class CodeType
 {
-    [XmlAttribute] public string listAgencyName { get; set; }
-    [XmlAttribute] public string listID { get; set; }
     [XmlAttribute] public string name { get; set; }
     [XmlText] public string Value { get; set; }
 }
@@ -51,13 +48,6 @@ public partial class AmountType
 
 [XmlType(Namespace = Udt)]
 public partial class QuantityType
-{
-    [XmlAttribute] public string unitCode { get; set; }
-    [XmlText] public decimal Value { get; set; }
-}
-
-[XmlType(Namespace = Udt)]
-public partial class MeasureType
 {
     [XmlAttribute] public string unitCode { get; set; }
     [XmlText] public decimal Value { get; set; }
