@@ -17,5 +17,3 @@ namespace MelroNo.Function { }
 namespace EBelge.Entity { }
 namespace UBL_TR_H1 { }
 namespace MelroNo.Entity.Enum { }
-// Until the Bien contract (MelroNo/ElbeNia) is in the build, SBSDAL.cs imports it empty.
-namespace BienService { }

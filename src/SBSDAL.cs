@@ -8,7 +8,6 @@ using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using BienService;
 using System.Xml.Xsl;
 using System.ServiceModel;
 
