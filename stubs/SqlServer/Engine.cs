@@ -110,6 +110,7 @@ sealed class Session : IDisposable
         {
             try { ExecuteBatch(chunk, new List<Result>()); }
             catch (SqlError e) { Console.Error.WriteLine($"{file}:{line + Math.Max(e.LineNo, 1) - 1}: error {e.Number}: {e.Message}"); }
+            catch (Exception e) { Console.Error.WriteLine($"{file}:{line}: {e}"); }
             line += chunk.Count(c => c == '\n');
         }
     }
@@ -181,6 +182,7 @@ sealed class Session : IDisposable
         {
             _ when m.StartsWith("no such table: ") => new SqlError($"Invalid object name '{m.Substring(15)}'.", 208),
             _ when m.StartsWith("no such column: ") => new SqlError($"Invalid column name '{m.Substring(16).Split('.')[^1]}'.", 207),
+            _ when m.Contains(" has no column named ") => new SqlError($"Invalid column name '{m.Substring(m.LastIndexOf(' ') + 1)}'.", 207),
             _ when m.StartsWith("UNIQUE constraint failed: ") => new SqlError($"Violation of PRIMARY KEY constraint. Cannot insert duplicate key in object '{m.Substring(26).Split('.')[0]}'.", 2627, 14),
             _ when m.StartsWith("NOT NULL constraint failed: ") => new SqlError($"Cannot insert the value NULL into column '{m.Substring(28).Split('.')[^1]}', table '{m.Substring(28).Split('.')[0]}'; column does not allow nulls. INSERT fails.", 515),
             _ => new SqlError(m, 50000),

@@ -123,7 +123,7 @@ sealed class TdsSession
         string text = Encoding.Unicode.GetString(m, skip, m.Length - skip);
         var outs = new List<Result>();
         SqlError err = null;
-        try { session.ExecuteBatch(text, outs); } catch (SqlError e) { err = e; }
+        try { session.ExecuteBatch(text, outs); } catch (Exception e) { err = Fail(e); }
         WriteResults(w, outs, 0xFD, err);
         w.Done(0xFD, err != null ? 2 : 0, 0, 0);
     }
@@ -138,7 +138,7 @@ sealed class TdsSession
         while (r.Pos < m.Length && m[r.Pos] != 0x80 && m[r.Pos] != 0xFF) ps.Add(r.Param());
         var outs = new List<Result>();
         SqlError err = null;
-        try { session.ExecuteRpc(proc.Trim(), ps, outs); } catch (SqlError e) { err = e; }
+        try { session.ExecuteRpc(proc.Trim(), ps, outs); } catch (Exception e) { err = Fail(e); }
         WriteResults(w, outs, 0xFF, err);
         if (err == null)
         {
@@ -147,6 +147,13 @@ sealed class TdsSession
                 if (ps[i].Output) w.ReturnValue(i, ps[i]);
         }
         w.Done(0xFE, err != null ? 2 : 0, 0, 0);
+    }
+
+    static SqlError Fail(Exception e)
+    {
+        if (e is SqlError s) return s;
+        Console.Error.WriteLine(e);
+        return new SqlError("SQL Server stand-in: " + e.Message, 50000);
     }
 
     static void WriteResults(TokenWriter w, List<Result> outs, byte doneToken, SqlError err)

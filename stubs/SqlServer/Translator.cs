@@ -230,6 +230,20 @@ sealed class Translator : TSqlFragmentVisitor
             Wrap(n.FirstExpression, "CAST(", " AS REAL)");
     }
 
+    // SQL Server compares strings case-insensitively; text columns carry COLLATE NOCASE, and this covers the
+    // comparisons of variables, literals and expressions.
+    public override void ExplicitVisit(BooleanComparisonExpression n)
+    {
+        base.ExplicitVisit(n);
+        if (TypeOf(n.FirstExpression).Kind == Kind.Str || TypeOf(n.SecondExpression).Kind == Kind.Str) Wrap(n.FirstExpression, "(", ") COLLATE NOCASE");
+    }
+
+    public override void ExplicitVisit(InPredicate n)
+    {
+        base.ExplicitVisit(n);
+        if (TypeOf(n.Expression).Kind == Kind.Str || n.Values.Any(v => TypeOf(v).Kind == Kind.Str)) Wrap(n.Expression, "(", ") COLLATE NOCASE");
+    }
+
     static bool IsInt(SqlType t) => t.Kind is Kind.Int or Kind.BigInt or Kind.Bit;
 
     public override void ExplicitVisit(SelectScalarExpression n)
@@ -251,6 +265,14 @@ sealed class Translator : TSqlFragmentVisitor
         int after = NextToken(n.FirstTokenIndex, 1);
         if (!toks[after].Text.Equals("from", StringComparison.OrdinalIgnoreCase))
             pre[n.Target.FirstTokenIndex] = "FROM " + pre.GetValueOrDefault(n.Target.FirstTokenIndex);
+    }
+
+    public override void ExplicitVisit(InsertSpecification n)
+    {
+        base.ExplicitVisit(n);
+        int after = NextToken(n.FirstTokenIndex, 1);
+        if (!toks[after].Text.Equals("into", StringComparison.OrdinalIgnoreCase))
+            pre[n.Target.FirstTokenIndex] = "INTO " + pre.GetValueOrDefault(n.Target.FirstTokenIndex);
     }
 
     // ---- result column names and types ----
