@@ -44,7 +44,7 @@ static class Catalog
         cmd.CommandText = "SELECT name, type FROM pragma_table_info(@t)";
         cmd.Parameters.AddWithValue("@t", table);
         using (var r = cmd.ExecuteReader())
-            while (r.Read()) d[r.GetString(0)] = SqlType.FromDecl(r.GetString(1));
+            while (r.Read()) d[r.GetString(0)] = r.GetString(1) == "INTEGER" ? SqlType.Int : SqlType.FromDecl(r.GetString(1)); // INTEGER: an IDENTITY column
         return cols[table] = d;
     }
 
@@ -230,7 +230,7 @@ sealed class Session : IDisposable
                 }
             case ProcedureStatementBody p when p is CreateProcedureStatement or AlterProcedureStatement or CreateOrAlterProcedureStatement:
                 {
-                    var name = p.ProcedureReference.Name.BaseIdentifier.Value;
+                    var name = p.ProcedureReference.Name.BaseIdentifier.Value.Trim();
                     Catalog.Procs[name] = new ProcDef { Name = name, Params = p.Parameters, Body = p.StatementList?.Statements ?? new List<TSqlStatement>() };
                     Bind("INSERT OR REPLACE INTO sys_procs(name, definition) VALUES(@n, @d)", ("n", name), ("d", Render(p)));
                     break;
@@ -238,7 +238,7 @@ sealed class Session : IDisposable
             case DropProcedureStatement d:
                 foreach (var o in d.Objects)
                 {
-                    if (!Catalog.Procs.Remove(o.BaseIdentifier.Value) && !d.IsIfExists)
+                    if (!Catalog.Procs.Remove(o.BaseIdentifier.Value.Trim()) && !d.IsIfExists)
                         throw new SqlError($"Cannot drop the procedure '{o.BaseIdentifier.Value}', because it does not exist or you do not have permission.", 3701, 11);
                     Bind("DELETE FROM sys_procs WHERE name=@n", ("n", o.BaseIdentifier.Value));
                 }
@@ -347,7 +347,11 @@ sealed class Session : IDisposable
         using (var cmd = Command(tr.Render(s), tr, sc))
         using (var r = cmd.ExecuteReader())
         {
-            var elems = qs != null && !qs.SelectElements.Any(e => e is SelectStarExpression) ? qs.SelectElements.Cast<SelectScalarExpression>().ToList() : null;
+            var first = s.QueryExpression; // names and types come from the first SELECT of a UNION
+            while (first is BinaryQueryExpression or QueryParenthesisExpression)
+                first = first is BinaryQueryExpression b ? b.FirstQueryExpression : ((QueryParenthesisExpression)first).QueryExpression;
+            var spec = first as QuerySpecification;
+            var elems = spec != null && !spec.SelectElements.Any(e => e is SelectStarExpression) ? spec.SelectElements.Cast<SelectScalarExpression>().ToList() : null;
             var cols = new Column[r.FieldCount];
             for (int i = 0; i < cols.Length; i++)
             {
