@@ -527,6 +527,14 @@ sealed class Session : IDisposable
         string sql = $"CREATE TABLE {table} (\n  {string.Join(",\n  ", parts)}\n)";
         if (seed != null && long.TryParse(Render(seed), out var s) && s != 1)
             sql += $";\nINSERT INTO sqlite_sequence(name, seq) VALUES('{table}', {s - 1})";
+        // Triggers keep datetimes as 'yyyy-MM-dd HH:mm:ss.fff' text and bits as 0/1, whatever form a literal had.
+        var norm = def.ColumnDefinitions.Where(col => col.DataType != null).Select(col => (col.ColumnIdentifier.Value, Translator.TypeOf(col.DataType).Kind))
+            .Where(x => x.Kind is Kind.Date or Kind.Bit)
+            .Select(x => x.Kind == Kind.Date ? $"{x.Value}=coalesce(strftime('%Y-%m-%d %H:%M:%f',NEW.{x.Value}),strftime('%Y-%m-%d %H:%M:%f',substr(NEW.{x.Value},1,4)||'-'||substr(NEW.{x.Value},5,2)||'-'||substr(NEW.{x.Value},7,2)||substr(NEW.{x.Value},9)),NEW.{x.Value})"
+                : $"{x.Value}=CASE lower(NEW.{x.Value}) WHEN 'true' THEN 1 WHEN 'false' THEN 0 ELSE NEW.{x.Value} END").ToList();
+        if (norm.Count > 0)
+            foreach (var ev in new[] { "INSERT", "UPDATE" })
+                sql += $";\nCREATE TRIGGER {table}_{ev.ToLowerInvariant()}_norm AFTER {ev} ON {table} BEGIN UPDATE {table} SET {string.Join(",", norm)} WHERE rowid=NEW.rowid; END";
         return sql;
     }
 
