@@ -325,12 +325,13 @@ WHERE s.IslemNo=@IslemNo OR s.IslemNo3=@IslemNo
 ORDER BY s.SiraNo
 GO
 
--- 12-16: ERP despatch (TelraDex). @FrmKod is the company's CariNo, @MdKod a party's CariNo, @BelgeNo the document's IslemNo
+-- 12-16: ERP despatch (TelraDex). @FrmKod is the ERP's company code (one company here, CariNo 1), @MdKod a party's CariNo
+-- (@MdKod=@FrmKod: the company itself), @BelgeNo the document's IslemNo
 CREATE PROCEDURE sp_CustomerMaster @FrmKod decimal(18,0), @MdKod decimal(18,0), @DilKod int=1
 AS
 SELECT a.WebAdres Web_Adres, a.VergiNo FrmVNo, a.CariAdi Firma, a.VergiDairesi FrmVDr
 FROM Adres a
-WHERE a.CariNo=@MdKod
+WHERE a.CariNo=CASE WHEN @MdKod=@FrmKod THEN 1 ELSE @MdKod END
 GO
 
 -- 13. Reserves the next document number (prefix + year + 9-digit sequence) for @IslemNo, or returns the one already reserved
@@ -357,7 +358,7 @@ SELECT h.IslemNo SipIslemNo, CONVERT(varchar,ISNULL(h.SevkTarihi,h.FaturaTarihi)
   CONVERT(varchar,ISNULL(h.SevkTarihi,h.FaturaTarihi),8) SevkSaat, h.CariNo MdKod, 0 SipSatisTemsilcisi, ISNULL(h.SevkCariNo,h.CariNo) SevAdrNo,
   CONVERT(varchar(10),h.FaturaTarihi,20) IssueDate, CONVERT(varchar,h.FaturaTarihi,8) IssueTime,
   h.IslemNo SiparisNo, CONVERT(varchar(10),h.FaturaTarihi,20) SiparisTarihi, f.VergiNo, f.TicaretSicilNo FrmTScl, f.MersisNo Mersis
-FROM STOKHARDETBAG h JOIN Adres f ON f.CariNo=@FrmKod
+FROM STOKHARDETBAG h JOIN Adres f ON f.CariNo=1
 WHERE h.IslemNo=@BelgeNo
 GO
 
@@ -375,7 +376,7 @@ AS
 SELECT f.BinaNo CikisAdresDetay, f.Il CIl, f.Ilce CIlce, f.Ulke CUlke, f.Adres1 DepoAdres, f.Sokak CCadde, h.SoforAdi Nakliyeci, h.EhliyetNo, h.Plaka,
   s.SiraNo HrkSNo, ISNULL((SELECT TOP 1 b.IsoBirimKodu FROM BIRIM b WHERE b.BirimAdi=s.Birim),s.Birim) Birim, s.Miktar StBMik,
   s.IslemNo2 RowId, s.StokAdi StAdi, k.Barkodu Barkod
-FROM STOKHAR s JOIN STOKHARDETBAG h ON h.IslemNo=s.IslemNo JOIN Adres f ON f.CariNo=@FrmKod LEFT JOIN STOKKARTI k ON k.StokNo=s.StokNo
+FROM STOKHAR s JOIN STOKHARDETBAG h ON h.IslemNo=s.IslemNo JOIN Adres f ON f.CariNo=1 LEFT JOIN STOKKARTI k ON k.StokNo=s.StokNo
 WHERE s.IslemNo=@BelgeNo
 ORDER BY s.SiraNo
 GO
