@@ -145,8 +145,8 @@ sealed class Session : IDisposable
                 foreach (var p in ps.Skip(2).Where(p => p.Output)) p.Value = scope.Vars[p.Name].Value;
                 return;
             }
-            var args = ps.Select(p => (p.Name, p.Value, p.Default)).ToList();
-            var done = Call(proc, args, outs);
+            var args = ps.Select(p => (p.Name == "" ? null : p.Name, p.Value, p.Default)).ToList();
+            var done = Call(proc.Split('.')[^1].Trim('[', ']'), args, outs);
             foreach (var p in ps.Where(p => p.Output))
                 if (done.Vars.TryGetValue(p.Name, out var v)) p.Value = v.Value;
         }

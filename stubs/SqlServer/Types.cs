@@ -151,7 +151,10 @@ static class Values
             switch (v)
             {
                 case long l: anyLong = true; bigLong |= l > int.MaxValue || l < int.MinValue; break;
-                case double d: anyDouble = true; scale = Math.Max(scale, Math.Min(10, (decimal.GetBits((decimal)d)[3] >> 16) & 0xFF)); break;
+                case double d:
+                    anyDouble = true;
+                    if (Math.Abs(d) < 1e15) scale = Math.Max(scale, Math.Min(10, (decimal.GetBits((decimal)d)[3] >> 16) & 0xFF));
+                    break;
                 case string: anyText = true; break;
                 case byte[]: anyBlob = true; break;
             }
