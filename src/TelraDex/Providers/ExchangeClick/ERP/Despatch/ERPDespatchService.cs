@@ -29,14 +29,15 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
 
         /// <summary>
         /// Returns the service's result description, or an empty string when no ticket is issued.
-        /// The ConnectionString, IslemNo and _integrationType arguments are not read; the document
-        /// number comes from _belgeNo and the company code from FrmKod.
+        /// The connection string and the document number (IslemNo) come from the arguments;
+        /// _integrationType is not read, and the company code comes from FrmKod.
         /// </summary>
-        public string RunJob(string ConnectionString, decimal IslemNo, int _integrationType)
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType)
         {
             // Every data helper opens its connection from this field, so it must be set before the
             // first query runs.
-            _connectionString = "str";
+            _connectionString = ConnectionString;
+            _belgeNo = IslemNo.ChangeType<decimal>();
 
             string xmlFileName = _belgeNo.ToString() + ".xml";
 
@@ -435,7 +436,7 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
                     List<MyData> list = new List<MyData>();
 
                     string message = string.Empty;
-                    res1 = client.SendDespatchData(_ticket,FileType.UBL,bytes, "LANNONOR", "","urn:mail:defaultpk@receiver.example");
+                    res1 = client.SendDespatchData(_ticket,MelroNo.DTPIntegrationDespatch.FileType.UBL,bytes, "LANNONOR", "","urn:mail:defaultpk@receiver.example");
 
                     // On an error result the reserved reference is deleted, so it can be reserved
                     // again. Any other result marks the row "S" and stores the returned instance
@@ -454,6 +455,16 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
             }
             return "";
 
+        }
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, string _taxNumber)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, DateTime BaslangicTarih, DateTime BitisTarih)
+        {
+            throw new NotSupportedException();
         }
         
         /// <summary>

@@ -1,6 +1,7 @@
 using MelroNo.DTPIntegrationDespatch;
 using MelroNo.Entity;
 using MelroNo.IntegrationDespatch;
+using System;
 using System.Data.SqlClient;
 using System.Net;
 
@@ -12,7 +13,7 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
     /// </summary>
     internal class ErpSendTest : IJob
     {
-        public string RunJob(string ConnectionString, decimal IslemNo, int _integrationType)
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType)
         {
             var _ticket = "LANNONOR";
             string xmlFileName = "";
@@ -24,6 +25,16 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
     
 
             return _ticket;
+        }
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, string _taxNumber)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string RunJob(string ConnectionString, string IslemNo, int _integrationType, DateTime BaslangicTarih, DateTime BitisTarih)
+        {
+            throw new NotSupportedException();
         }
     }
 }
