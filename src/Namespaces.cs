@@ -17,5 +17,6 @@ namespace MelroNo.Function { }
 namespace EBelge.Entity { }
 namespace UBL_TR_H1 { }
 namespace MelroNo.Entity.Enum { }
+namespace MelroNo.IntegrationContactProm { }
 // Until the Bien contract (MelroNo/ElbeNia) is in the build, SBSDAL.cs imports it empty.
 namespace BienService { }
