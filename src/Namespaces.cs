@@ -17,3 +17,4 @@ namespace MelroNo.Function { }
 namespace EBelge.Entity { }
 namespace UBL_TR_H1 { }
 namespace MelroNo.Entity.Enum { }
+namespace MelroNo.IntegrationContactProm { }
