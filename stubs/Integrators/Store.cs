@@ -72,9 +72,18 @@ public class Store
     public readonly ConcurrentDictionary<string, Account> Tokens = new();
     readonly Dictionary<string, int> sequences = new();
 
+    /// <summary>Loads the seed file and every seed.*.json beside it (one per integrator).</summary>
     public static Store Load(string path)
     {
-        var store = JsonSerializer.Deserialize<Store>(File.ReadAllText(path), new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+        var options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
+        var store = JsonSerializer.Deserialize<Store>(File.ReadAllText(path), options);
+        foreach (var extra in Directory.GetFiles(Path.GetDirectoryName(Path.GetFullPath(path)), "seed.*.json"))
+        {
+            var more = JsonSerializer.Deserialize<Store>(File.ReadAllText(extra), options);
+            store.Accounts.AddRange(more.Accounts);
+            store.Taxpayers.AddRange(more.Taxpayers);
+            store.Inbox.AddRange(more.Inbox);
+        }
         foreach (var d in store.Inbox)
             store.Add(d);
         return store;
