@@ -76,7 +76,7 @@ public class Store
     public static Store Load(string path)
     {
         var options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
-        var store = JsonSerializer.Deserialize<Store>(File.ReadAllText(path), options);
+        var store = File.Exists(path) ? JsonSerializer.Deserialize<Store>(File.ReadAllText(path), options) : new Store();
         foreach (var extra in Directory.GetFiles(Path.GetDirectoryName(Path.GetFullPath(path)), "seed.*.json"))
         {
             var more = JsonSerializer.Deserialize<Store>(File.ReadAllText(extra), options);
