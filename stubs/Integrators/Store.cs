@@ -1,6 +1,7 @@
 // Part of the integrators' stand-in (see Program.cs): the state every service answers from.
 using System.Collections.Concurrent;
 using System.Text.Json;
+using System.Text.Json.Serialization;
 
 namespace Integrators;
 
@@ -12,6 +13,9 @@ public class Account
     public string Password { get; set; }
     /// <summary>The company's own tax number (the sender of what it sends).</summary>
     public string Vkn { get; set; }
+    /// <summary>Number prefix per document kind (EInvoice, EArchive, CreditNote, EDespatch), as the
+    /// ERP's EF_SABIT *_ON_EK columns hold them; used when the sent document has no number.</summary>
+    public Dictionary<string, string> Prefixes { get; set; } = new();
 }
 
 /// <summary>An entry of the taxpayer directory: an e-invoice user and its mailbox aliases.</summary>
@@ -22,6 +26,10 @@ public class Taxpayer
     /// <summary>Alias name and kind: "PK" (posta kutusu, receiving) or "GB" (gönderici birim).</summary>
     public List<Alias> Aliases { get; set; } = new();
     public DateTime RegisteredOn { get; set; } = new DateTime(2020, 1, 1);
+    public string TaxOffice { get; set; }
+    public string Street { get; set; }
+    public string District { get; set; }
+    public string City { get; set; }
 }
 
 public class Alias
@@ -54,10 +62,37 @@ public class Document
     public decimal TaxExclusive { get; set; }
     public decimal Tax { get; set; }
     public decimal Payable { get; set; }
+    public decimal ExchangeRate { get; set; }
+    /// <summary>Lines of a seeded received document (its XML is written from them).</summary>
+    public List<Line> Lines { get; set; } = new();
     public string Xml { get; set; }
+    [JsonIgnore] public byte[] Pdf { get; set; }
     /// <summary>Status history, oldest first.</summary>
-    public List<(DateTime At, string Code, string Text)> Statuses { get; } = new();
+    public List<State> Statuses { get; set; } = new();
     public string Status => Statuses.Count == 0 ? "" : Statuses[^1].Text;
+    /// <summary>Addresses the document was mailed to.</summary>
+    public List<string> Mails { get; } = new();
+
+    public void Set(string code, string text) => Statuses.Add(new State { At = DateTime.Now, Code = code, Text = text });
+}
+
+public class State
+{
+    public DateTime At { get; set; }
+    public string Code { get; set; }
+    public string Text { get; set; }
+}
+
+public class Line
+{
+    public string Code { get; set; }
+    public string Name { get; set; }
+    public decimal Quantity { get; set; }
+    public string Unit { get; set; } = "C62";
+    public decimal Price { get; set; }
+    public decimal VatRate { get; set; }
+    public decimal Amount => Math.Round(Quantity * Price, 2);
+    public decimal Vat => Math.Round(Amount * VatRate / 100, 2);
 }
 
 /// <summary>Accounts, directory, documents, issued tokens and number sequences.</summary>
@@ -76,7 +111,19 @@ public class Store
     {
         var store = JsonSerializer.Deserialize<Store>(File.ReadAllText(path), new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
         foreach (var d in store.Inbox)
+        {
+            var (sender, receiver) = (store.Find(d.Sender), store.Find(d.Receiver));
+            d.SenderTitle ??= sender?.Title;
+            d.ReceiverTitle ??= receiver?.Title;
+            d.SenderAlias ??= sender?.Aliases.FirstOrDefault(a => a.Type == "GB")?.Name;
+            d.ReceiverAlias ??= receiver?.Aliases.FirstOrDefault(a => a.Type == "PK")?.Name;
+            d.TaxExclusive = d.Lines.Sum(l => l.Amount);
+            d.Tax = d.Lines.Sum(l => l.Vat);
+            d.Payable = d.TaxExclusive + d.Tax;
+            if (d.CreatedOn == default) d.CreatedOn = d.IssueDate;
+            d.Xml ??= Ubl.Invoice(d, store);
             store.Add(d);
+        }
         return store;
     }
 
