@@ -1,3 +1,4 @@
+using System;
 using System.Data.SqlClient;
 using Xunit;
 
@@ -10,7 +11,8 @@ namespace MelroNo.Tests
     /// </summary>
     static class Database
     {
-        public const string ConnectionString = "Server=127.0.0.1,14330;Database=ERP;User Id=sa;Password=x;";
+        /// <summary>tests/run picks the port and passes it on in MELRONO_TEST_SQL_PORT.</summary>
+        public static readonly string ConnectionString = "Server=127.0.0.1," + (Environment.GetEnvironmentVariable("MELRONO_TEST_SQL_PORT") ?? "14330") + ";Database=ERP;User Id=sa;Password=x;";
 
         public static SqlConnection Open()
         {
