@@ -44,6 +44,8 @@ namespace MelroNo.Servicess
         private const string SendArchiveRoute = "archive/send";
         // POST InvoiceBuying -> QueryResultList<mySoftDespatchModel>.
         private const string InboxDespatchListRoute = "despatch/inbox/list";
+        // POST SendDespatch -> QueryResultModel<mySoftDespatchReturn>.
+        private const string SendDespatchRoute = "despatch/send";
         // Page size of the list routes; a page shorter than this is the last one.
         private const int PageSize = 100;
 
@@ -425,6 +427,30 @@ namespace MelroNo.Servicess
                 GenericResonse.genericReturn.Sucess = false;
             }
             return GenericResonse;
+        }
+
+        /// <summary>
+        /// Sends one despatch advice (its UBL in despatchAdviceTypeUblString) with the given
+        /// credentials. A failed sign-in or call comes back as succeed false with its message.
+        /// </summary>
+        public async Task<QueryResultModel<mySoftDespatchReturn>> SendDespatchAsync(SendDespatch despatch, DocumentCompanyInfo companyInfo)
+        {
+            QueryResultModel<mySoftDespatchReturn> result = new QueryResultModel<mySoftDespatchReturn>();
+            try
+            {
+                GenericReturn login = await Login(companyInfo.UserName, companyInfo.Password);
+                if (!login.Sucess)
+                {
+                    result.message = login.Message;
+                    return result;
+                }
+                result = await SendAsync<QueryResultModel<mySoftDespatchReturn>>(HttpMethod.Post, SendDespatchRoute, despatch);
+            }
+            catch (Exception ex)
+            {
+                result = new QueryResultModel<mySoftDespatchReturn> { succeed = false, message = ex.Message };
+            }
+            return result ?? new QueryResultModel<mySoftDespatchReturn>();
         }
 
         /// <summary>
