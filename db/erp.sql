@@ -307,10 +307,13 @@ ELSE
     Entegrator=@Entegrator WHERE IslemNo=@IslemNo
 GO
 
--- 10. Header and receiver of despatch @IslemNo
+-- 10. Header and receiver of despatch @IslemNo (dates as text: IssueDate 'yyyy-mm-dd', IssueTime 'hh:mi:ss'; EIRSALIYE_NO is
+-- the despatch number after its prefix (IRSALIYE_ON_EK): year + 9-digit IslemNo)
 CREATE PROCEDURE sp_mb_Irsaliye_Customer @IslemNo decimal(18,0)
 AS
-SELECT a.VergiNo MUSVERNO, a.EPosta EMail, h.FaturaTarihi IssueDate, h.FaturaTarihi IssueTime, h.SatisTuru SATIS_TUR, h.Plaka
+SELECT a.VergiNo MUSVERNO, a.CariAdi UNVAN, a.EPosta EMail, a.Mahalle MAHALLE, a.Sokak SOKAK_ADI, a.Ilce ILCE, a.Il IL, a.Ulke ULKE,
+  CONVERT(varchar(13),CONVERT(bigint,YEAR(h.FaturaTarihi))*1000000000+h.IslemNo) EIRSALIYE_NO,
+  CONVERT(varchar(10),h.FaturaTarihi,20) IssueDate, CONVERT(varchar,h.FaturaTarihi,8) IssueTime, h.SatisTuru SATIS_TUR, h.Plaka
 FROM STOKHARDETBAG h JOIN Adres a ON a.CariNo=h.CariNo
 WHERE h.IslemNo=@IslemNo
 GO
