@@ -318,10 +318,11 @@ FROM STOKHARDETBAG h JOIN Adres a ON a.CariNo=h.CariNo
 WHERE h.IslemNo=@IslemNo
 GO
 
--- 11. Lines of despatch @IslemNo
+-- 11. Lines of despatch @IslemNo (Birim and ISO_BIRIM: the UN/ECE unit code, as the UBL unitCode takes it)
 CREATE PROCEDURE sp_mb_XML_DespatchAdvice_List @IslemNo decimal(18,0)
 AS
-SELECT s.SiraNo, s.StokKodu, s.StokAdi, s.Miktar, s.Birim,
+SELECT s.SiraNo, s.StokKodu, s.StokAdi, s.Miktar,
+  ISNULL((SELECT TOP 1 b.IsoBirimKodu FROM BIRIM b WHERE b.BirimAdi=s.Birim),s.Birim) Birim,
   ISNULL((SELECT TOP 1 b.IsoBirimKodu FROM BIRIM b WHERE b.BirimAdi=s.Birim),s.Birim) ISO_BIRIM
 FROM STOKHAR s
 WHERE s.IslemNo=@IslemNo OR s.IslemNo3=@IslemNo

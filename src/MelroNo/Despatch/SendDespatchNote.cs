@@ -39,22 +39,22 @@ namespace MelroNo.Despatch
         public GenericReturn SendDespatchAdvice(IntegrationType integrationType, int PreviewIntegration)
         {
             GenericReturn genericReturn = new GenericReturn();
-            switch (integrationType)
-            {
-                case IntegrationType.Bien:
-                    // Bien reads the same procedures, sends and records the note on its own.
-                    return new BienPublicInvoice().CreateDespatch(_connectionString, _IslemNo, PreviewIntegration, integrationType, ProcessType.EDespatch);
-                case IntegrationType.EDM:
-                case IntegrationType.DRAVIDOR:
-                case IntegrationType.MySoft:
-                    break;
-                default:
-                    genericReturn.Message = "Entegratorler desteklemiyor";
-                    return genericReturn;
-            }
-
             try
             {
+                switch (integrationType)
+                {
+                    case IntegrationType.Bien:
+                        // Bien reads the same procedures, sends and records the note on its own.
+                        return new BienPublicInvoice().CreateDespatch(_connectionString, _IslemNo, PreviewIntegration, integrationType, ProcessType.EDespatch);
+                    case IntegrationType.EDM:
+                    case IntegrationType.DRAVIDOR:
+                    case IntegrationType.MySoft:
+                        break;
+                    default:
+                        genericReturn.Message = "Entegratorler desteklemiyor";
+                        return genericReturn;
+                }
+
                 using (SqlConnection Conn = new SqlConnection(_connectionString))
                 {
                     Conn.Open();
@@ -163,8 +163,8 @@ namespace MelroNo.Despatch
 
         /// <summary>
         /// Sends the note through DRAVIDOR or MySoft and records the result: the number and UUID
-        /// on success, the cleared status on failure, and one log row either way. DRAVIDOR keeps
-        /// the number written in the note; MySoft returns its own number and ETTN.
+        /// on success, the cleared status on failure, and one log row either way. MySoft returns
+        /// the number and ETTN it gave; DRAVIDOR keeps the UUID written in the note.
         /// </summary>
         private GenericReturn SendDocument(SqlConnection Conn, IntegrationType integrationType, GenericReturn inputReturn)
         {
@@ -215,8 +215,11 @@ namespace MelroNo.Despatch
                         throw new InvalidOperationException("Entegratöre ulaşılamadı");
                     if (sendResult.Status.Status != StatusEnum.Successful)
                         throw new InvalidOperationException(sendResult.Status.Message + " " + string.Join(" ", (sendResult.Entity?.ProcessSteps ?? new ProcessStep[0]).Where(x => x.Status == StatusEnum.Error).Select(x => x.Message)));
+                    // The reply carries no number: it is read from the note as DRAVIDOR stored it,
+                    // or stays the one written in it.
+                    byte[] sentXml = Download(FileType.Xml);
                     genericReturn.UUID = inputReturn.UUID;
-                    genericReturn.InvoiceNo = inputReturn.InvoiceNo;
+                    genericReturn.InvoiceNo = sentXml == null ? inputReturn.InvoiceNo : XDocument.Load(new MemoryStream(sentXml)).Root.Element(XName.Get("ID", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")).Value;
                 }
                 genericReturn.Message = "E-İrsaliye başarıyla gönderildi. İrsaliye No: " + genericReturn.InvoiceNo;
                 genericReturn.Sucess = true;
@@ -242,16 +245,9 @@ namespace MelroNo.Despatch
             {
                 try
                 {
-                    var pdf = despactWebService.DownloadDespatches(new DespatchViewRequest
-                    {
-                        UUID = new[] { genericReturn.UUID },
-                        GibUserIdentifier = otherFirma.VERGI_NO,
-                        DemandType = DemandType.SendBox,
-                        ViewDocumentType = FileType.Pdf,
-                        DownloadKind = FileDownloadKind.NotZipFile
-                    });
-                    if (pdf != null && pdf.Status.Status == StatusEnum.Successful && pdf.Entity != null && pdf.Entity.Any())
-                        System.Diagnostics.Process.Start(new IntegrationCommon().downloadFile(ProcessType.EDespatch, genericReturn.InvoiceNo, pdf.Entity.First().DocumentData.Data, invoice.FileType.Pdf, invoice.DemandType.SendBox, myAccount.VERGI_NO));
+                    byte[] pdf = Download(FileType.Pdf);
+                    if (pdf != null)
+                        System.Diagnostics.Process.Start(new IntegrationCommon().downloadFile(ProcessType.EDespatch, genericReturn.InvoiceNo, pdf, invoice.FileType.Pdf, invoice.DemandType.SendBox, myAccount.VERGI_NO));
                 }
                 catch (Exception ex)
                 {
@@ -259,6 +255,20 @@ namespace MelroNo.Despatch
                 }
             }
             return genericReturn;
+
+            // The sent note from DRAVIDOR's outbox in the given form; null when it is not there.
+            byte[] Download(FileType fileType)
+            {
+                var response = despactWebService.DownloadDespatches(new DespatchViewRequest
+                {
+                    UUID = new[] { inputReturn.UUID },
+                    GibUserIdentifier = otherFirma.VERGI_NO,
+                    DemandType = DemandType.SendBox,
+                    ViewDocumentType = fileType,
+                    DownloadKind = FileDownloadKind.NotZipFile
+                });
+                return response != null && response.Status.Status == StatusEnum.Successful && response.Entity != null && response.Entity.Any() ? response.Entity.First().DocumentData.Data : null;
+            }
         }
 
         /// <summary>
