@@ -16,6 +16,8 @@ public class Account
     /// <summary>Number prefix per document kind (EInvoice, EArchive, CreditNote, EDespatch), as the
     /// ERP's EF_SABIT *_ON_EK columns hold them; used when the sent document has no number.</summary>
     public Dictionary<string, string> Prefixes { get; set; } = new();
+    /// <summary>DTP's company code, asked beside the user and password.</summary>
+    public string CorporateCode { get; set; }
 }
 
 /// <summary>An entry of the taxpayer directory: an e-invoice user and its mailbox aliases.</summary>
