@@ -139,7 +139,7 @@ namespace MelroNo.Providers
                                 invoicelinet.DuckCopyShallow(item.Invoice.InvoiceLine.ToList());
                                 var sellersupplier = new SupplierPartyType();
                                 sellersupplier.DuckCopyShallow(item.Invoice.SellerSupplierParty);
-                                DALTETECDal.SendBoxInsertIvoice(Conn, invoicet, processType, invoicelinet);
+                                DALTETECDal.SendBoxInsertIvoiceMySoft(Conn, invoicet, processType, invoicelinet);
                             }
                         }
                         else if (invoice != null && invoice.IsSucceded && invoice.Value != null && invoice.Value.TotalCount > 0 && invoice.Value.TotalPages > 1)
@@ -157,7 +157,7 @@ namespace MelroNo.Providers
                                         invoicelinet.DuckCopyShallow(item.Invoice.InvoiceLine.ToList());
                                         var sellersupplier = new SupplierPartyType();
                                         sellersupplier.DuckCopyShallow(item.Invoice.SellerSupplierParty);
-                                        DALTETECDal.SendBoxInsertIvoice(Conn, invoicet, processType, invoicelinet);
+                                        DALTETECDal.SendBoxInsertIvoiceMySoft(Conn, invoicet, processType, invoicelinet);
                                     }
                                 }
                                 else
@@ -177,7 +177,7 @@ namespace MelroNo.Providers
                                         invoicelinet.DuckCopyShallow(item.Invoice.InvoiceLine.ToList());
                                         var sellersupplier = new SupplierPartyType();
                                         sellersupplier.DuckCopyShallow(item.Invoice.SellerSupplierParty);
-                                        DALTETECDal.SendBoxInsertIvoice(Conn, invoicet, processType, invoicelinet);
+                                        DALTETECDal.SendBoxInsertIvoiceMySoft(Conn, invoicet, processType, invoicelinet);
                                     }
                                 }
                             }
@@ -752,7 +752,7 @@ namespace MelroNo.Providers
                     if (faturaPdf.IsSucceded && faturaPdf.Value != null)
                     {
                         var integration = new IntegrationCommon();
-                        var path = integration.downloadFile(processType, result.InvoiceNo, faturaPdf.Value.Data, FileType.Pdf, DemandType.SendBox, accountingcompany.VERGI_NO);
+                        var path = integration.downloadFile(processType, ValidateCont.InvoiceNo, faturaPdf.Value.Data, FileType.Pdf, DemandType.SendBox, accountingcompany.VERGI_NO);
                         System.Diagnostics.Process.Start(path);
                     }
                 }
@@ -899,6 +899,7 @@ namespace MelroNo.Providers
 
                     case ProcessType.EArchive:
                     case ProcessType.NotInvoice:
+                    case ProcessType.CreditNote:
                         InvoceTypeSend = "EARSIVFATURA";
                         fronAttechfile = documentCompanyInfo.ArchiveFrontAttachment + issueDate.IssueDate.Year.ToString();
                         path = accountingcompany.VERGI_NO + "\\generalArs.xslt";
@@ -1071,6 +1072,7 @@ namespace MelroNo.Providers
                     case ProcessType.EArchive:
                     case ProcessType.Export:
                     case ProcessType.NotInvoice:
+                    case ProcessType.CreditNote:
 
                         BienService.InvoiceType invoceTypes = new BienService.InvoiceType()
                         {
@@ -1574,7 +1576,7 @@ namespace MelroNo.Providers
 
                             case ProcessType.CreditNote:
                                 {
-                                    continue;
+                                    goto default;
                                 }
                         }
                     }
