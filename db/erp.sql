@@ -307,18 +307,22 @@ ELSE
     Entegrator=@Entegrator WHERE IslemNo=@IslemNo
 GO
 
--- 10. Header and receiver of despatch @IslemNo
+-- 10. Header and receiver of despatch @IslemNo (dates as text: IssueDate 'yyyy-mm-dd', IssueTime 'hh:mi:ss'; EIRSALIYE_NO is
+-- the despatch number after its prefix (IRSALIYE_ON_EK): year + 9-digit IslemNo)
 CREATE PROCEDURE sp_mb_Irsaliye_Customer @IslemNo decimal(18,0)
 AS
-SELECT a.VergiNo MUSVERNO, a.EPosta EMail, h.FaturaTarihi IssueDate, h.FaturaTarihi IssueTime, h.SatisTuru SATIS_TUR, h.Plaka
+SELECT a.VergiNo MUSVERNO, a.CariAdi UNVAN, a.EPosta EMail, a.Mahalle MAHALLE, a.Sokak SOKAK_ADI, a.Ilce ILCE, a.Il IL, a.Ulke ULKE,
+  CONVERT(varchar(13),CONVERT(bigint,YEAR(h.FaturaTarihi))*1000000000+h.IslemNo) EIRSALIYE_NO,
+  CONVERT(varchar(10),h.FaturaTarihi,20) IssueDate, CONVERT(varchar,h.FaturaTarihi,8) IssueTime, h.SatisTuru SATIS_TUR, h.Plaka
 FROM STOKHARDETBAG h JOIN Adres a ON a.CariNo=h.CariNo
 WHERE h.IslemNo=@IslemNo
 GO
 
--- 11. Lines of despatch @IslemNo
+-- 11. Lines of despatch @IslemNo (Birim and ISO_BIRIM: the UN/ECE unit code, as the UBL unitCode takes it)
 CREATE PROCEDURE sp_mb_XML_DespatchAdvice_List @IslemNo decimal(18,0)
 AS
-SELECT s.SiraNo, s.StokKodu, s.StokAdi, s.Miktar, s.Birim,
+SELECT s.SiraNo, s.StokKodu, s.StokAdi, s.Miktar,
+  ISNULL((SELECT TOP 1 b.IsoBirimKodu FROM BIRIM b WHERE b.BirimAdi=s.Birim),s.Birim) Birim,
   ISNULL((SELECT TOP 1 b.IsoBirimKodu FROM BIRIM b WHERE b.BirimAdi=s.Birim),s.Birim) ISO_BIRIM
 FROM STOKHAR s
 WHERE s.IslemNo=@IslemNo OR s.IslemNo3=@IslemNo
