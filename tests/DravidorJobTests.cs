@@ -157,6 +157,19 @@ namespace MelroNo.Tests
         }
 
         [Fact]
+        public void PrewDespatchNoteSendsTheDespatchAdviceOnce()
+        {
+            Assert.Contains("E-İrsaliye başarıyla gönderildi. İrsaliye No: IRS" + DateTime.Today.Year, Job("PrewDespatchNote", "1017", "0"));
+            string number = Field("IrsNo", 1017);
+            Assert.Matches("^IRS" + DateTime.Today.Year + "[0-9]{9}$", number);
+            Assert.Equal("Gib e iletildi", Field("eFaturaDurumu", 1017));
+            Assert.True(File.Exists(Path.Combine(Dir, "1234567890", "GidenFatura", "EIrsaliye", number + ".pdf")));
+
+            Assert.Contains("daha önce gönderildi.", Job("PrewDespatchNote", "1017", "0"));
+            Assert.Equal(1, Count("select count(*) from tblEntegrasyonLog where IslemNo=1017"));
+        }
+
+        [Fact]
         public void SendCreditNoteDoesNothingForDravidor()
         {
             string output = Job("SendCreditNote", "1015", "0");
