@@ -415,7 +415,7 @@ INSERT INTO AMusteri1(CariNo,email_1,email_2) VALUES (1,'urn:mail:defaultpk@orne
 
 -- Payment types (GRUP Turu 'O8': GrupAdi as in STOKHARDETBAG.OdemeBilgisi, Aciklama the e-archive payment code)
 INSERT INTO GRUP(Turu,GrupAdi,Aciklama) VALUES
-  ('O8','Kredi Kartı','KREDIKARTI/BANKAKARTI'), ('O8','Havale','EFT/HAVALE'), ('O8','Kapıda Ödeme','KAPIDAODEME'),
+  ('O8','Kredi Kartı','KREDIKARTI_BANKAKARTI'), ('O8','Havale','EFT_HAVALE'), ('O8','Kapıda Ödeme','KAPIDAODEME'),
   ('O8','Ödeme Aracısı','ODEMEARACISI'), ('O8','Diğer','DIGER')
 
 -- Withholding codes
