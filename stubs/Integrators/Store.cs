@@ -11,6 +11,8 @@ public class Account
     public string Integrator { get; set; }
     public string User { get; set; }
     public string Password { get; set; }
+    /// <summary>The client's secret key, where the integrator's sign-in asks for one (EDM).</summary>
+    public string SecretKey { get; set; }
     /// <summary>The company's own tax number (the sender of what it sends).</summary>
     public string Vkn { get; set; }
     /// <summary>Number prefix per document kind (EInvoice, EArchive, CreditNote, EDespatch), as the

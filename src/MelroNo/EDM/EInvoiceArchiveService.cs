@@ -566,6 +566,8 @@ namespace MelroNo.EDM
                 GenericResonse.genericReturn.Sucess = false;
             }
 
+            // The job prints data: the sign-in or error message.
+            GenericResonse.data = GenericResonse.genericReturn.Message;
             return GenericResonse;
         }
 

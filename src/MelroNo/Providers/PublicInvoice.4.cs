@@ -188,8 +188,8 @@ namespace MelroNo.Providers
                             if (customer.Entity != null && !string.IsNullOrWhiteSpace(customer.Entity.Identifier))
                             {
                                 // The alias used is the first one of type POSTA_KUTUSU. The DRAVIDOR
-                                // branch passes CariNo as the key, while the EDM and MySoft
-                                // branches pass IslemNo converted to int.
+                                // and EDM branches pass CariNo as the key, while the MySoft
+                                // branch passes IslemNo converted to int.
                                 DALTETECDal.UpdateMukellef(Con, customerCompany.CariNo, "true", customer.Entity.Aliases.Where(y => y.GibAliasType == "POSTA_KUTUSU").Select(x => x.Name).FirstOrDefault());
                                 processType = ProcessType.EInvoice;
                                 customerCompany = DALTETECDal.GetCustomerCompany(Con, IslemNo);
@@ -233,7 +233,7 @@ namespace MelroNo.Providers
                                 var gibCustomer = _eFaturaEDMPortClient.CheckUser(new CheckUserRequest { REQUEST_HEADER = requestHeaderEDM, USER = new GIBUSER { IDENTIFIER = customerCompany.VERGI_NO, UNIT = "PK" } });
                                 if (gibCustomer != null && gibCustomer.Count() > 0 && !string.IsNullOrWhiteSpace(gibCustomer.Where(x => x.UNIT == "PK").Select(x => x.ALIAS).FirstOrDefault()))
                                 {
-                                    DALTETECDal.UpdateMukellef(Con, Extantion.ChangeType<int>(IslemNo), "true", gibCustomer.Where(x => x.UNIT == "PK").Select(x => x.ALIAS).FirstOrDefault());
+                                    DALTETECDal.UpdateMukellef(Con, customerCompany.CariNo, "true", gibCustomer.Where(x => x.UNIT == "PK").Select(x => x.ALIAS).FirstOrDefault());
                                     processType = ProcessType.EInvoice;
                                     customerCompany = DALTETECDal.GetCustomerCompany(Con, IslemNo);
                                 }
