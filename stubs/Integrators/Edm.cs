@@ -49,7 +49,7 @@ public class Edm : Service
         try
         {
             if (op == "Login" && port is "EFatura" or "EIrsaliye")
-                return Soap.Reply(new XElement(ns + "LoginResponse", E("SESSION_ID", Login(b: body))));
+                return Soap.Reply(new XElement(ns + "LoginResponse", E("SESSION_ID", Login(body))));
             if (handler == null)
                 return Soap.Fault($"{port}: {op} işlemi yok.");
             var session = V(Child(body, "REQUEST_HEADER"), "SESSION_ID");
