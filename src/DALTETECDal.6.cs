@@ -612,6 +612,7 @@ public static partial class DALTETECDal
                     command.Parameters.AddWithValue("Id", InvoiceId);
                     command.ExecuteNonQuery();
                 }
+                result = true;
             }
 
         }

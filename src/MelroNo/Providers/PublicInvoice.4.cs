@@ -188,8 +188,8 @@ namespace MelroNo.Providers
                             if (customer.Entity != null && !string.IsNullOrWhiteSpace(customer.Entity.Identifier))
                             {
                                 // The alias used is the first one of type POSTA_KUTUSU. The DRAVIDOR
-                                // branch passes CariNo as the key, while the EDM and MySoft
-                                // branches pass IslemNo converted to int.
+                                // and MySoft branches pass CariNo as the key, while the EDM
+                                // branch passes IslemNo converted to int.
                                 DALTETECDal.UpdateMukellef(Con, customerCompany.CariNo, "true", customer.Entity.Aliases.Where(y => y.GibAliasType == "POSTA_KUTUSU").Select(x => x.Name).FirstOrDefault());
                                 processType = ProcessType.EInvoice;
                                 customerCompany = DALTETECDal.GetCustomerCompany(Con, IslemNo);
@@ -255,7 +255,7 @@ namespace MelroNo.Providers
                                 string alias = gibUserList.Where(x => x.aliasType == 1)?.Select(x => x.alias)?.FirstOrDefault()?.ToStringNullSafe();
                                 if (!string.IsNullOrWhiteSpace(alias))
                                 {
-                                    DALTETECDal.UpdateMukellef(Con, Extantion.ChangeType<int>(IslemNo), "true", alias);
+                                    DALTETECDal.UpdateMukellef(Con, customerCompany.CariNo, "true", alias);
                                     processType = ProcessType.EInvoice;
                                     customerCompany = DALTETECDal.GetCustomerCompany(Con, IslemNo);
                                 }
@@ -1082,7 +1082,6 @@ namespace MelroNo.Providers
                         {
                             case IntegrationType.DRAVIDOR:
                             case IntegrationType.EDM:
-                            case IntegrationType.MySoft:
                                 DALTETECDal.UpdateIntegrationStatus(Con, IslemNo, "Gönderiliyor", (int)integrationType);
                                 string paymentType = DALTETECDal.GetPaymentType(Con, IslemNo);
                                 GenericReturn xmlSendReturn = SendXml(processType, Xml, UUID, FirmaBilgisi, customerCompany, IslemNo, (int)integrationType, paymentType);

@@ -42,7 +42,7 @@ namespace MelroNo.Providers
 
                 case IntegrationType.MySoft:
                     flag = invoice.CreateInvoice(ConnectionString, Extantion.ChangeType<decimal>(IslemNo), 0, integrationType, ProcessType.EInvoice, FileType.Pdf);
-                    if (flag.Sucess && !string.IsNullOrWhiteSpace(flag.InvoiceNo))
+                    if (flag.Sucess)
                         flag = new EInvoiceMySoftService().CreateInvoiceAsync(ConnectionString, Extantion.ChangeType<decimal>(IslemNo), flag).Result.genericReturn;
                     break;
 
