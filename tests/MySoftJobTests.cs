@@ -121,6 +121,15 @@ namespace MelroNo.Tests
         }
 
         [Fact]
+        public void PrewDespatchNoteSendsTheDespatchAdviceOnce()
+        {
+            Assert.Contains("E-İrsaliye başarıyla gönderildi. İrsaliye No: IRS2026", Job("PrewDespatchNote", "3008"));
+            Assert.Matches("^IRS2026[0-9]{9}$", Document("3008", "IrsNo").ToString());
+            Assert.Contains("daha önce gönderildi.", Job("PrewDespatchNote", "3008"));
+            Assert.Equal(1, Convert.ToInt32(Database.Scalar("select count(*) from tblEntegrasyonLog where IslemNo=3008")));
+        }
+
+        [Fact]
         public void GetSalesStatusStoresTheStatusEachPollReturns()
         {
             Assert.Contains("E-Fatura başarıyla gönderildi.", Job("SendIntegration", "3006"));

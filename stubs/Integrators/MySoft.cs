@@ -37,6 +37,7 @@ public class MySoft : Service
         app.MapPost("/mysoft/invoice/send", async (HttpRequest r) => { var q = await Body<SendRequest>(r); return Authorized(r, a => Send(a, q, false)); });
         app.MapPost("/mysoft/archive/send", async (HttpRequest r) => { var q = await Body<SendRequest>(r); return Authorized(r, a => Send(a, q, true)); });
         app.MapPost("/mysoft/despatch/inbox/list", async (HttpRequest r) => { var q = await Body<ListRequest>(r); return Authorized(r, a => DespatchInbox(a, q)); });
+        app.MapPost("/mysoft/despatch/send", async (HttpRequest r) => { var q = await Body<SendRequest>(r); return Authorized(r, a => Send(a, q, false, "EDespatch")); });
     }
 
     /// <summary>The fields of a list request (InvoiceBuying, InvoiceSales) that are read here.</summary>
@@ -52,10 +53,11 @@ public class MySoft : Service
         public string TenantIdentifierNumber { get; set; }
     }
 
-    /// <summary>The fields of a send request (SendInvoice, SendArchive) that are read here.</summary>
+    /// <summary>The fields of a send request (SendInvoice, SendArchive, SendDespatch) that are read here.</summary>
     public class SendRequest
     {
         public string InvoiceTypeUblString { get; set; }
+        public string DespatchAdviceTypeUblString { get; set; }
         public string EDocumentType { get; set; }
         public string PkAlias { get; set; }
         public string GbAlias { get; set; }
@@ -236,20 +238,20 @@ public class MySoft : Service
     }
 
     /// <summary>Checks, numbers and stores one sent document: the UBL must be readable, carry an
-    /// unused UUID and the tenant as its supplier; an e-invoice goes only to a registered receiver
-    /// through one of its mailbox (PK) aliases, an e-archive invoice to anyone.</summary>
-    IResult Send(Account a, SendRequest q, bool archive)
+    /// unused UUID and the tenant as its supplier; an e-invoice or despatch advice goes only to a
+    /// registered receiver through one of its mailbox (PK) aliases, an e-archive invoice to anyone.</summary>
+    IResult Send(Account a, SendRequest q, bool archive, string despatch = null)
     {
         if (q.TenantIdentifierNumber != a.Vkn)
             return Fail($"{q.TenantIdentifierNumber} bu oturumun kullanıcısı ({a.Vkn}) değil.", "403");
-        var kind = archive ? "EArchive" : Kinds.GetValueOrDefault(q.EDocumentType ?? "");
-        if (kind is null or "EDespatch" || kind == "EArchive" != archive)
+        var kind = despatch ?? (archive ? "EArchive" : Kinds.GetValueOrDefault(q.EDocumentType ?? ""));
+        if (despatch == null && (kind is null or "EDespatch" || kind == "EArchive" != archive))
             return Fail($"eDocumentType {q.EDocumentType} bu adrese gönderilemez.");
         var d = new Document { Integrator = Name, Outbox = true, Kind = kind, CreatedOn = DateTime.Now, ReceiverAlias = q.PkAlias };
         System.Xml.Linq.XDocument x;
         try
         {
-            x = Ubl.Read(d, Encoding.UTF8.GetBytes(q.InvoiceTypeUblString ?? ""));
+            x = Ubl.Read(d, Encoding.UTF8.GetBytes((despatch == null ? q.InvoiceTypeUblString : q.DespatchAdviceTypeUblString) ?? ""));
         }
         catch (Exception e)
         {
@@ -263,7 +265,7 @@ public class MySoft : Service
         if (!string.IsNullOrEmpty(q.GbAlias) && own != null && !own.Aliases.Any(x => x.Type == "GB" && x.Name == q.GbAlias))
             return Fail($"{q.GbAlias} {a.Vkn} için gönderici birim etiketi değil.");
         d.SenderAlias = q.GbAlias;
-        if (kind is "EInvoice" or "Export")
+        if (kind is "EInvoice" or "Export" or "EDespatch")
         {
             var to = store.Find(d.Receiver);
             if (to == null)
@@ -282,6 +284,7 @@ public class MySoft : Service
             d.Set(Steps[0].Code, Steps[0].Text);
             store.Add(d);
         }
-        return Ok(new { invoiceETTN = d.Uuid, ETTN = d.Uuid, docNo = d.Number }, $"{d.Number} numarası ile kuyruğa eklendi.");
+        return Ok(despatch == null ? new { invoiceETTN = d.Uuid, ETTN = d.Uuid, docNo = d.Number } : new { despatchETTN = d.Uuid, ETTN = d.Uuid, docNo = d.Number },
+            $"{d.Number} numarası ile kuyruğa eklendi.");
     }
 }
