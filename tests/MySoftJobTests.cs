@@ -161,7 +161,8 @@ namespace MelroNo.Tests
 
         /// <summary>
         /// 101 e-archive invoices sent straight to the stand-in make two pages of the outbox list
-        /// (100 a page): the import must read past the first.
+        /// (100 a page): the import must read past the first. A producer receipt sent the same day
+        /// is left out.
         /// </summary>
         [Fact]
         public void GetSalesIntegrationImportsEveryPageOfTheOutbox()
@@ -173,16 +174,18 @@ namespace MelroNo.Tests
                 var token = JObject.Parse(Encoding.UTF8.GetString(client.UploadValues("oauth/token",
                     new NameValueCollection { { "grant_type", "password" }, { "username", "mysoft-user" }, { "password", "mysoft-pass" } })));
                 client.Headers[HttpRequestHeader.Authorization] = "Bearer " + token["access_token"];
-                for (int i = 1; i <= 101; i++)
+                void Send(string route, string ubl, string type)
                 {
                     client.Headers[HttpRequestHeader.ContentType] = "application/json";
-                    var reply = JObject.Parse(client.UploadString("archive/send", new JObject
+                    var reply = JObject.Parse(client.UploadString(route, new JObject
                     {
-                        ["invoiceTypeUblString"] = string.Format(ArchiveInvoice, i.ToString("D12")),
-                        ["eDocumentType"] = "2", ["prefix"] = "PGN", ["tenantIdentifierNumber"] = "1234567890"
+                        ["invoiceTypeUblString"] = ubl, ["eDocumentType"] = type, ["prefix"] = "PGN", ["tenantIdentifierNumber"] = "1234567890"
                     }.ToString()));
                     Assert.True((bool)reply["succeed"], (string)reply["message"]);
                 }
+                for (int i = 1; i <= 101; i++)
+                    Send("archive/send", string.Format(ArchiveInvoice, i.ToString("D12")), "2");
+                Send("invoice/send", string.Format(ArchiveInvoice.Replace("Invoice", "CreditNote"), "999999999999"), "4");
             }
             Database.Execute("update Parametre set Deger='2' where Param='eFaturaEntegratorFirma'");
             try

@@ -304,6 +304,9 @@ namespace MelroNo.Servicess
                         limit = PageSize,
                         tenantIdentifierNumber = firma.VERGI_NO
                     });
+                    // The send box holds invoices: a producer receipt (a CreditNote UBL, without
+                    // InvoiceTypeCode and InvoiceLine) is not imported.
+                    invoices.RemoveAll(x => x.EDocumentType == (int)ProcessType.CreditNote);
                     int count = 0;
                     string errors = string.Empty;
                     foreach (IvoinceStatus item in invoices)
