@@ -8,8 +8,9 @@ namespace MelroNo.Providers
 {
     /// <summary>
     /// Creates the invoice of one IslemNo and sends it (PreviewIntegrastion 0): PublicInvoice
-    /// sends it itself, and for EDM and MySoft the result is then passed on to that integrator's
-    /// own service; Bien builds and sends it again itself. Returns "OK" when the send succeeded,
+    /// sends it itself for DRAVIDOR and EDM and hands MySoft's XML back; for EDM and MySoft the
+    /// result is then passed on to that integrator's own service; Bien builds and sends it again
+    /// itself. Returns "OK" when the send succeeded,
     /// otherwise the message.
     /// </summary>
     public class SendIntegration : IJob
