@@ -156,19 +156,20 @@ namespace MelroNo.Tests
         [Fact]
         public void MultiIntegratorImportsGoOverEveryIntegrator()
         {
-            Forget("MRL2026000000355");
+            // One received invoice of each integrator's stand-in: DRAVIDOR, EDM, MySoft, Bien.
+            string[] received = { "ANG2026000000041", "ANG2026000000057", "ANG2026000000517", "MRL2026000000355" };
+            Forget(received);
             Job("SendIntegration", "4011", "3");
             string number = Text("SELECT eFaturaNo FROM STOKHARDETBAG WHERE IslemNo=4011");
             string today = DateTime.Today.ToString("yyyy-MM-dd");
 
             WithParameter("cbMultiEnterator", "1", () =>
             {
-                Job("GetIntegration", "0", "0", "2026-11-01", "2026-12-31");
+                Job("GetIntegration", "0", "0", "2026-10-01", "2026-12-31");
                 Job("GetSalesIntegration", "0", "0", today, today);
             });
 
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Invoice WHERE InvoiceNo='MRL2026000000355' AND InvoiceComplate=1"));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Invoice WHERE InvoiceNo='ANG2026000000041' AND InvoiceComplate=1"));
+            Assert.All(received, n => Assert.Equal(1, Count($"SELECT COUNT(*) FROM Invoice WHERE InvoiceNo='{n}' AND InvoiceComplate=1")));
             Assert.Equal(1, Count($"SELECT COUNT(*) FROM SendBoxInvoice WHERE InvoiceNo='{number}' AND InvoiceComplate=1"));
         }
 
