@@ -25,6 +25,22 @@ namespace MelroNo.Tests
 
         static decimal Number(string sql) => Convert.ToDecimal(Database.Scalar(sql));
 
+        /// <summary>GetSalesIntegration for EDM over the dates.</summary>
+        static string SalesImport(string start, string end)
+        {
+            // In single mode the job takes the integrator from this setting, not from its argument.
+            string integrator = Text("select Deger from Parametre where Param='eFaturaEntegratorFirma'");
+            Database.Execute("update Parametre set Deger='1' where Param='eFaturaEntegratorFirma'");
+            try
+            {
+                return Job("GetSalesIntegration", "0", "1", start, end);
+            }
+            finally
+            {
+                Database.Execute("update Parametre set Deger='" + integrator + "' where Param='eFaturaEntegratorFirma'");
+            }
+        }
+
         /// <summary>The e-invoice XML the preview left in the working directory, made anew by the job.</summary>
         static string PreviewXml(string islemNo, out string output)
         {
@@ -61,20 +77,7 @@ namespace MelroNo.Tests
         [Fact]
         public void GetSalesIntegrationImportsTheInvoicesSentThroughEdm()
         {
-            // In single mode the job takes the integrator from this setting, not from its argument.
-            string integrator = Text("select Deger from Parametre where Param='eFaturaEntegratorFirma'");
-            Database.Execute("update Parametre set Deger='1' where Param='eFaturaEntegratorFirma'");
-            string output;
-            try
-            {
-                output = Job("GetSalesIntegration", "0", "1", "2026-12-01", "2026-12-06");
-            }
-            finally
-            {
-                Database.Execute("update Parametre set Deger='" + integrator + "' where Param='eFaturaEntegratorFirma'");
-            }
-
-            Assert.Contains("Kullanıcı adı ve şifre doğrulandı", output);
+            Assert.Contains("Kullanıcı adı ve şifre doğrulandı", SalesImport("2026-12-01", "2026-12-06"));
             Assert.Equal(9285m, Number("select TaxInclusiveAmount from SendBoxInvoice where InvoiceNo='ORN2026000000501'"));
             Assert.Equal(1m, Number("select Type from SendBoxInvoice where InvoiceNo='ORN2026000000501'"));
             Assert.Equal(2m, Number("select count(*) from SendBoxInvoiceLineType l join SendBoxInvoice i on i.Id=l.InvoiceId where i.InvoiceNo='ORN2026000000501'"));
@@ -130,15 +133,15 @@ namespace MelroNo.Tests
         }
 
         [Fact]
-        public void SendIntegrationSendsEdmDocumentsThroughDravidorsSignIn()
+        public void SendIntegrationHandsTheDocumentToEdm()
         {
-            // PublicInvoice sends EDM documents with SendXml, whose DRAVIDOR token service does not
-            // know EDM's user, so the hand-on to EDM's own service never comes.
-            Assert.Contains("E-Fatura sistemine giriş yapılamadı", Job("SendIntegration", "2003", "1"));
+            // PublicInvoice builds the XML and EDM's own service sends it. Mono 6.8 then fails to
+            // open the saved PDF (Process.Start), so the job itself reports that.
+            Job("SendIntegration", "2003", "1");
 
-            Assert.Equal("Gönderilemedi", Text("select eFaturaDurumu from STOKHARDETBAG where IslemNo=2003"));
-            Assert.Equal("", Text("select eFaturaNo from STOKHARDETBAG where IslemNo=2003"));
-            Assert.Equal(1m, Number("select count(*) from tblEntegrasyonLog where IslemNo=2003 and EntegrasyonTip=1 and DurumAciklama='E-Fature Sistemine giriş yapılamadı'"));
+            SalesImport("2026-12-11", "2026-12-11");
+            Assert.Equal(1m, Number("select count(*) from SendBoxInvoice where ReceiverIdentifier='4470055512' and TaxInclusiveAmount=5040"));
+            Assert.StartsWith("ORN2026", Text("select InvoiceNo from SendBoxInvoice where ReceiverIdentifier='4470055512' and TaxInclusiveAmount=5040"));
         }
 
         [Fact]

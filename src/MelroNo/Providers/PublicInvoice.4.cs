@@ -1074,20 +1074,19 @@ namespace MelroNo.Providers
                     }
                     else
                     {
-                        // For real providers the status is set to "Gönderiliyor" before sending
+                        // DRAVIDOR is sent here: the status is set to "Gönderiliyor" before sending
                         // and to "Gönderilemedi" on failure. The send result is returned as it is.
                         switch (integrationType)
                         {
                             case IntegrationType.DRAVIDOR:
-                            case IntegrationType.EDM:
                                 DALTETECDal.UpdateIntegrationStatus(Con, IslemNo, "Gönderiliyor", (int)integrationType);
                                 string paymentType = DALTETECDal.GetPaymentType(Con, IslemNo);
                                 GenericReturn xmlSendReturn = SendXml(processType, Xml, UUID, FirmaBilgisi, customerCompany, IslemNo, (int)integrationType, paymentType);
                                 if (!xmlSendReturn.Sucess)
                                     DALTETECDal.UpdateIntegrationStatus(Con, IslemNo, "Gönderilemedi", (int)integrationType);
                                 return xmlSendReturn;
-                            // Other integration types get no send. The built XML, UUID, type and
-                            // document are returned to the caller for handling.
+                            // Other integration types get no send here. The built XML, UUID, type and
+                            // document are returned to the caller, whose integrator service sends it.
                             default:
                                 DALTETECDal.UpdateIntegrationStatus(Con, IslemNo, "Gönderiliyor", (int)integrationType);
                                 return new GenericReturn { Message = "OK", Sucess = true, XMLFile = Xml, UUID = UUID, ProcessType = processType, UserIdentifier = customerCompany.VERGI_NO, FaturaTarihi = _invoiceDate.IssueDate ,data= DocumentNode};

@@ -8,10 +8,9 @@ namespace MelroNo.Providers
 {
     /// <summary>
     /// Creates the invoice of one IslemNo and sends it (PreviewIntegrastion 0): PublicInvoice
-    /// sends it itself for DRAVIDOR and EDM and hands MySoft's XML back; for EDM and MySoft the
-    /// result is then passed on to that integrator's own service; Bien builds and sends it again
-    /// itself. Returns "OK" when the send succeeded,
-    /// otherwise the message.
+    /// sends it itself for DRAVIDOR and hands the XML back for EDM and MySoft, whose own service
+    /// then sends it; Bien builds and sends it again itself. Returns "OK" when the send
+    /// succeeded, otherwise the message.
     /// </summary>
     public class SendIntegration : IJob
     {
@@ -37,7 +36,7 @@ namespace MelroNo.Providers
 
                 case IntegrationType.EDM:
                     flag = invoice.CreateInvoice(ConnectionString, Extantion.ChangeType<decimal>(IslemNo), 0, integrationType, ProcessType.EInvoice, FileType.Pdf);
-                    if (flag.Sucess && !string.IsNullOrWhiteSpace(flag.InvoiceNo))
+                    if (flag.Sucess)
                         flag = new EInvoiceArchiveService().CreateInvoice(ConnectionString, Extantion.ChangeType<decimal>(IslemNo), flag).genericReturn;
                     break;
 
