@@ -46,6 +46,8 @@ namespace MelroNo.Tests
         [Fact]
         public void GetIntegrationImportsTheInvoicesReceivedInTheRange()
         {
+            // Another integrator's multi-integrator test may have imported them all already.
+            Database.Execute("delete from Invoice where UUID like '7e4c1a90-35d2-4b8f-9c61-0a2b3c4d5e0%'");
             string output = Job("GetIntegration", "0", "2026-10-05", "2026-10-14");
             Assert.Contains("MySoft: ", output);
             Assert.Contains(" / 2 gelen fatura kaydedildi.", output);
