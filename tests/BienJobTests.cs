@@ -14,9 +14,6 @@ namespace MelroNo.Tests
     {
         static readonly string Dir = Path.GetDirectoryName(Run.Exe);
 
-        static string Job(string job, params string[] values) =>
-            Run.Program(new[] { "-j", job, "-p", Database.ConnectionString }.Concat(values.SelectMany(v => new[] { "-p", v })).ToArray());
-
         static string Text(string sql) => Convert.ToString(Database.Scalar(sql));
 
         static int Count(string sql) => Convert.ToInt32(Database.Scalar(sql));
@@ -54,7 +51,7 @@ namespace MelroNo.Tests
         [Fact]
         public void GetTaxPayerMailBoxStoresARegisteredUsersMailbox()
         {
-            string output = Job("GetTaxPayerMailBox", "403", "3", "6110098765");
+            string output = Run.Job("GetTaxPayerMailBox", "403", "3", "6110098765");
 
             Assert.Contains("Guncelleme başarılı", output);
             Assert.Equal("true", Text("SELECT eFaturaMukellefimi FROM Adres WHERE CariNo=403"));
@@ -64,7 +61,7 @@ namespace MelroNo.Tests
         [Fact]
         public void AnUnregisteredNumbersMailboxIsCleared()
         {
-            string output = Job("GetTaxPayerMailBox", "404", "3", "9990004041");
+            string output = Run.Job("GetTaxPayerMailBox", "404", "3", "9990004041");
 
             Assert.Contains("posta kutusu silindi", output);
             Assert.Equal("false", Text("SELECT eFaturaMukellefimi FROM Adres WHERE CariNo=404"));
@@ -75,7 +72,7 @@ namespace MelroNo.Tests
         public void SendIntegrationSendsAnEInvoiceToABuyerTheDirectoryKnows()
         {
             var start = DateTime.UtcNow.AddSeconds(-1);
-            Job("SendIntegration", "4001", "3");
+            Run.Job("SendIntegration", "4001", "3");
 
             // The ERP had 401 as a paper buyer: Bien's directory made it an e-invoice user.
             Assert.Equal("true", Text("SELECT eFaturaMukellefimi FROM Adres WHERE CariNo=401"));
@@ -91,7 +88,7 @@ namespace MelroNo.Tests
         public void AnUnregisteredBuyerGetsAnEArchiveInvoice()
         {
             var start = DateTime.UtcNow.AddSeconds(-1);
-            Job("SendIntegration", "4002", "3");
+            Run.Job("SendIntegration", "4002", "3");
 
             string number = Text("SELECT eFaturaNo FROM STOKHARDETBAG WHERE IslemNo=4002");
             Assert.Matches("^ARS2026[0-9]{9}$", number);
@@ -102,12 +99,12 @@ namespace MelroNo.Tests
         [Fact]
         public void GetSalesStatusStoresTheNewestStatusAndLogsEveryOne()
         {
-            Job("SendIntegration", "4003", "3");
+            Run.Job("SendIntegration", "4003", "3");
             string number = Text("SELECT eFaturaNo FROM STOKHARDETBAG WHERE IslemNo=4003");
 
-            Job("GetSalesStatus", "4003", "3");
+            Run.Job("GetSalesStatus", "4003", "3");
             Assert.Equal("İşleniyor", Text("SELECT eFaturaDurumu FROM STOKHARDETBAG WHERE IslemNo=4003"));
-            Job("GetSalesStatus", "4003", "3");
+            Run.Job("GetSalesStatus", "4003", "3");
             Assert.Equal("İşlem Başarılı", Text("SELECT eFaturaDurumu FROM STOKHARDETBAG WHERE IslemNo=4003"));
 
             // Each poll logs the whole history, newest first.
@@ -128,8 +125,8 @@ namespace MelroNo.Tests
         public void GetIntegrationImportsTheInvoicesReceivedInTheRangeOnce()
         {
             Forget("KRD2026000000071", "KRD2026000000083", "MRL2026000000355");
-            Job("GetIntegration", "0", "3", "2026-11-20", "2026-12-05");
-            Job("GetIntegration", "0", "3", "2026-11-20", "2026-12-05");
+            Run.Job("GetIntegration", "0", "3", "2026-11-20", "2026-12-05");
+            Run.Job("GetIntegration", "0", "3", "2026-11-20", "2026-12-05");
 
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Invoice WHERE InvoiceNo='KRD2026000000071' AND SenderIdentifier='5550012345' AND InvoiceComplate=1"));
             Assert.Equal(2, Count("SELECT COUNT(*) FROM InvoiceLineType l JOIN Invoice i ON i.Id=l.InvoiceId WHERE i.InvoiceNo='KRD2026000000071'"));
@@ -142,11 +139,11 @@ namespace MelroNo.Tests
         [Fact]
         public void GetSalesIntegrationImportsTheSentInvoices()
         {
-            Job("SendIntegration", "4010", "3");
+            Run.Job("SendIntegration", "4010", "3");
             string number = Text("SELECT eFaturaNo FROM STOKHARDETBAG WHERE IslemNo=4010");
             string today = DateTime.Today.ToString("yyyy-MM-dd");
 
-            WithParameter("eFaturaEntegratorFirma", "3", () => Job("GetSalesIntegration", "0", "3", today, today));
+            WithParameter("eFaturaEntegratorFirma", "3", () => Run.Job("GetSalesIntegration", "0", "3", today, today));
 
             Assert.Equal("9990004021", Text($"SELECT ReceiverIdentifier FROM SendBoxInvoice WHERE InvoiceNo='{number}'"));
             Assert.Equal("1500", Text($"SELECT CONVERT(int,TaxInclusiveAmount) FROM SendBoxInvoice WHERE InvoiceNo='{number}'"));
@@ -159,14 +156,14 @@ namespace MelroNo.Tests
             // One received invoice of each integrator's stand-in: DRAVIDOR, EDM, MySoft, Bien.
             string[] received = { "ANG2026000000041", "ANG2026000000057", "ANG2026000000517", "MRL2026000000355" };
             Forget(received);
-            Job("SendIntegration", "4011", "3");
+            Run.Job("SendIntegration", "4011", "3");
             string number = Text("SELECT eFaturaNo FROM STOKHARDETBAG WHERE IslemNo=4011");
             string today = DateTime.Today.ToString("yyyy-MM-dd");
 
             WithParameter("cbMultiEnterator", "1", () =>
             {
-                Job("GetIntegration", "0", "0", "2026-10-01", "2026-12-31");
-                Job("GetSalesIntegration", "0", "0", today, today);
+                Run.Job("GetIntegration", "0", "0", "2026-10-01", "2026-12-31");
+                Run.Job("GetSalesIntegration", "0", "0", today, today);
             });
 
             Assert.All(received, n => Assert.Equal(1, Count($"SELECT COUNT(*) FROM Invoice WHERE InvoiceNo='{n}' AND InvoiceComplate=1")));
@@ -177,7 +174,7 @@ namespace MelroNo.Tests
         public void SendCreditNoteSendsTheNoteAsAnEArchiveInvoice()
         {
             var start = DateTime.UtcNow.AddSeconds(-1);
-            Job("SendCreditNote", "4004", "3");
+            Run.Job("SendCreditNote", "4004", "3");
 
             string number = Text("SELECT eFaturaNo FROM STOKHARDETBAG WHERE IslemNo=4004");
             Assert.Matches("^ARS2026[0-9]{9}$", number);
@@ -189,7 +186,7 @@ namespace MelroNo.Tests
         public void PreviewIntegrationRendersThePdfAndSendsNothing()
         {
             var start = DateTime.UtcNow.AddSeconds(-1);
-            Job("PreviewIntegration", "4005", "3");
+            Run.Job("PreviewIntegration", "4005", "3");
 
             AssertPdf("GelenFatura/EFatura", "4005", start);
             Assert.Equal("", Text("SELECT ISNULL(eFaturaNo,'') FROM STOKHARDETBAG WHERE IslemNo=4005"));
@@ -198,7 +195,7 @@ namespace MelroNo.Tests
         [Fact]
         public void PreviewIntegrationXmlSavesTheInvoiceXml()
         {
-            Job("PreviewIntegrationXml", "4006", "3");
+            Run.Job("PreviewIntegrationXml", "4006", "3");
 
             var xml = System.Xml.Linq.XDocument.Load(Path.Combine(Dir, "1234567890", "GelenFatura", "EFatura", "4006.xml")).Root;
             Assert.Equal("Invoice", xml.Name.LocalName);
@@ -210,7 +207,7 @@ namespace MelroNo.Tests
         public void PrewDespatchNoteSendsTheDespatchAdvice()
         {
             var start = DateTime.UtcNow.AddSeconds(-1);
-            Job("PrewDespatchNote", "4009", "3");
+            Run.Job("PrewDespatchNote", "4009", "3");
 
             string number = Text("SELECT IrsNo FROM STOKHARDETBAG WHERE IslemNo=4009");
             Assert.Matches("^IRS2026[0-9]{9}$", number);
@@ -225,7 +222,7 @@ namespace MelroNo.Tests
             Database.Execute("UPDATE EF_SABIT SET KULLANICI_PAROLA='yanlis' WHERE Entegrator=3");
             try
             {
-                output = Job("SendIntegration", "4007", "3");
+                output = Run.Job("SendIntegration", "4007", "3");
             }
             finally
             {
@@ -240,20 +237,20 @@ namespace MelroNo.Tests
         [Fact]
         public void AnInvoiceAlreadySentIsNotSentAgain()
         {
-            Job("SendIntegration", "4008", "3");
+            Run.Job("SendIntegration", "4008", "3");
             string number = Text("SELECT eFaturaNo FROM STOKHARDETBAG WHERE IslemNo=4008");
             string uuid = Text("SELECT UUID FROM STOKHARDETBAG WHERE IslemNo=4008");
             string pdf = Path.Combine(Dir, "1234567890", "GidenFatura", "EFatura", number + ".pdf");
             File.Delete(pdf);
 
             // The ERP knows it was sent: the integrator's PDF of it is fetched again.
-            Job("SendIntegration", "4008", "3");
+            Run.Job("SendIntegration", "4008", "3");
             Assert.Equal(number, Text("SELECT eFaturaNo FROM STOKHARDETBAG WHERE IslemNo=4008"));
             Assert.True(File.Exists(pdf), pdf);
 
             // The ERP lost the number: the integrator refuses the invoice's UUID a second time.
             Database.Execute("UPDATE STOKHARDETBAG SET eFaturaNo=NULL, eFaturaDurumu=NULL WHERE IslemNo=4008");
-            string output = Job("SendIntegration", "4008", "3");
+            string output = Run.Job("SendIntegration", "4008", "3");
             Assert.Contains(uuid + " ETTN'li belge daha önce gönderildi.", output);
             Assert.Equal("", Text("SELECT ISNULL(eFaturaNo,'') FROM STOKHARDETBAG WHERE IslemNo=4008"));
         }

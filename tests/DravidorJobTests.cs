@@ -17,10 +17,7 @@ namespace MelroNo.Tests
         static readonly XNamespace Cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
         static readonly string Dir = Path.GetDirectoryName(Run.Exe);
 
-        static string Job(string job, params string[] values) =>
-            Run.Program(new[] { "-j", job, "-p", Database.ConnectionString }.Concat(values.SelectMany(v => new[] { "-p", v })).ToArray());
-
-        static string Send(int islemNo) => Job("SendIntegration", islemNo.ToString(), "0");
+        static string Send(int islemNo) => Run.Job("SendIntegration", islemNo.ToString(), "0");
 
         static string Field(string column, int islemNo) =>
             Database.Scalar($"select {column} from STOKHARDETBAG where IslemNo={islemNo}") as string;
@@ -55,7 +52,7 @@ namespace MelroNo.Tests
         {
             Database.Execute("insert into OtomatikFatura(IslemNo,Statu) values(1004,0) insert into OtomatikFatura(IslemNo,Statu) values(1005,0)");
 
-            Job("AutomaticSendInvoice", "0", "0");
+            Run.Job("AutomaticSendInvoice", "0", "0");
 
             Assert.StartsWith("ORN", Field("eFaturaNo", 1004));
             Assert.StartsWith("ARS", Field("eFaturaNo", 1005));
@@ -67,7 +64,7 @@ namespace MelroNo.Tests
         [Fact]
         public void InvoiceCheckUpdateSendsTheDocumentWaitingForItsNumber()
         {
-            Job("InvoiceCheckUpdate", "0", "0");
+            Run.Job("InvoiceCheckUpdate", "0", "0");
 
             Assert.StartsWith("ORN", Field("eFaturaNo", 1006));
             Assert.Equal("6b0e8d2c-4a1f-4c3e-9d57-1e2f3a4b1006", Field("UUID", 1006), StringComparer.OrdinalIgnoreCase);
@@ -77,7 +74,7 @@ namespace MelroNo.Tests
         [Fact]
         public void PreviewIntegrationXmlWritesTheInvoiceWithItsWithholding()
         {
-            Job("PreviewIntegrationXml", "1007", "0");
+            Run.Job("PreviewIntegrationXml", "1007", "0");
 
             var invoice = XDocument.Load(Path.Combine(Dir, "1007.xml")).Root;
             Assert.Equal("TEVKIFAT", (string)invoice.Element(Cbc + "InvoiceTypeCode"));
@@ -93,7 +90,7 @@ namespace MelroNo.Tests
         [Fact]
         public void PreviewIntegrationRendersTheEArchiveInvoiceAsPdf()
         {
-            Job("PreviewIntegration", "1008", "0");
+            Run.Job("PreviewIntegration", "1008", "0");
 
             Assert.Equal("EARSIVFATURA", (string)XDocument.Load(Path.Combine(Dir, "1008.xml")).Root.Element(Cbc + "ProfileID"));
             byte[] pdf = File.ReadAllBytes(Path.Combine(Dir, "1234567890", "GelenFatura", "EArsive", "1008.pdf"));
@@ -104,7 +101,7 @@ namespace MelroNo.Tests
         [Fact]
         public void GetIntegrationImportsTheReceivedInvoicesButTheRejected()
         {
-            Job("GetIntegration", "0", "0", "2026-11-01", "2026-12-31");
+            Run.Job("GetIntegration", "0", "0", "2026-11-01", "2026-12-31");
 
             Assert.Equal(1, Count("select count(*) from Invoice where InvoiceNo='ANG2026000000041' and SenderIdentifier='3880412345' and InvoiceComplate=1"));
             Assert.Equal(3, Count("select count(*) from InvoiceLineType l join Invoice i on i.Id=l.InvoiceId where i.InvoiceNo='EGT2026000000187'"));
@@ -118,7 +115,7 @@ namespace MelroNo.Tests
             Send(1009);
             string number = Field("eFaturaNo", 1009);
 
-            Job("GetSalesIntegration", "0", "0", Day(-1), Day(1));
+            Run.Job("GetSalesIntegration", "0", "0", Day(-1), Day(1));
 
             Assert.Equal("3880412345", Database.Scalar($"select ReceiverIdentifier from SendBoxInvoice where InvoiceNo='{number}'"));
             Assert.Equal(1, Count($"select count(*) from SendBoxInvoiceLineType l join SendBoxInvoice s on s.Id=l.InvoiceId where s.InvoiceNo='{number}' and l.Name='Laptop Çantası'"));
@@ -130,28 +127,28 @@ namespace MelroNo.Tests
             Send(1010);
             Send(1011);
 
-            Job("GetSalesStatus", "1010", "0");
+            Run.Job("GetSalesStatus", "1010", "0");
             Assert.Equal("1300:BASARIYLA TAMAMLANDI", Field("eFaturaDurumu", 1010));
             Assert.Equal("Gib e iletildi", Field("eFaturaDurumu", 1011));
 
-            Job("GetSalesStatus", "1011,1999", "0");
+            Run.Job("GetSalesStatus", "1011,1999", "0");
             Assert.Equal("1300:BASARIYLA TAMAMLANDI", Field("eFaturaDurumu", 1011));
             Assert.Equal(4, Count("select count(*) from tblEntegrasyonLog where IslemNo=1011 and DurumAciklama in ('1300:BASARIYLA TAMAMLANDI','Successful')"));
 
             // The date-range form asks about every numbered document whose status is not final.
             Database.Execute("update STOKHARDETBAG set eFaturaDurumu='Kuyrukta' where IslemNo=1010");
-            Job("GetSalesStatus", "0", "0", Day(-1), Day(1));
+            Run.Job("GetSalesStatus", "0", "0", Day(-1), Day(1));
             Assert.Equal("1300:BASARIYLA TAMAMLANDI", Field("eFaturaDurumu", 1010));
         }
 
         [Fact]
         public void GetTaxPayerMailBoxStoresOrClearsTheMailbox()
         {
-            Assert.Contains("E-Fatura mukellefi başarılı şekilde güncellendi.", Job("GetTaxPayerMailBox", "105", "0", "4470055512"));
+            Assert.Contains("E-Fatura mukellefi başarılı şekilde güncellendi.", Run.Job("GetTaxPayerMailBox", "105", "0", "4470055512"));
             Assert.Equal("true", Database.Scalar("select eFaturaMukellefimi from Adres where CariNo=105"));
             Assert.Equal("urn:mail:merkezpk@marmaralojistik.com.tr", Database.Scalar("select email_1 from AMusteri1 where CariNo=105"));
 
-            Assert.Contains("posta kutusu silindi.", Job("GetTaxPayerMailBox", "106", "0", "9990001112"));
+            Assert.Contains("posta kutusu silindi.", Run.Job("GetTaxPayerMailBox", "106", "0", "9990001112"));
             Assert.Equal("false", Database.Scalar("select eFaturaMukellefimi from Adres where CariNo=106"));
             Assert.Equal("", Database.Scalar("select email_1 from AMusteri1 where CariNo=106"));
         }
@@ -159,20 +156,20 @@ namespace MelroNo.Tests
         [Fact]
         public void PrewDespatchNoteSendsTheDespatchAdviceOnce()
         {
-            Assert.Contains("E-İrsaliye başarıyla gönderildi. İrsaliye No: IRS" + DateTime.Today.Year, Job("PrewDespatchNote", "1017", "0"));
+            Assert.Contains("E-İrsaliye başarıyla gönderildi. İrsaliye No: IRS" + DateTime.Today.Year, Run.Job("PrewDespatchNote", "1017", "0"));
             string number = Field("IrsNo", 1017);
             Assert.Matches("^IRS" + DateTime.Today.Year + "[0-9]{9}$", number);
             Assert.Equal("Gib e iletildi", Field("eFaturaDurumu", 1017));
             Assert.True(File.Exists(Path.Combine(Dir, "1234567890", "GidenFatura", "EIrsaliye", number + ".pdf")));
 
-            Assert.Contains("daha önce gönderildi.", Job("PrewDespatchNote", "1017", "0"));
+            Assert.Contains("daha önce gönderildi.", Run.Job("PrewDespatchNote", "1017", "0"));
             Assert.Equal(1, Count("select count(*) from tblEntegrasyonLog where IslemNo=1017"));
         }
 
         [Fact]
         public void SendCreditNoteDoesNothingForDravidor()
         {
-            string output = Job("SendCreditNote", "1015", "0");
+            string output = Run.Job("SendCreditNote", "1015", "0");
 
             Assert.Contains("SendCreditNote çalışmayı tamamladı.", output);
             Assert.Null(Field("eFaturaDurumu", 1015));
@@ -182,7 +179,7 @@ namespace MelroNo.Tests
         [Fact]
         public void GetReceiveDespatchIsOnlyForMySoft()
         {
-            Assert.Contains("Bu Hizmeti Sadece MySoft Desteklemektedir", Job("GetReceiveDespatch", "0", "0", Day(-6), Day(0)));
+            Assert.Contains("Bu Hizmeti Sadece MySoft Desteklemektedir", Run.Job("GetReceiveDespatch", "0", "0", Day(-6), Day(0)));
         }
 
         [Fact]
@@ -217,7 +214,7 @@ namespace MelroNo.Tests
             try
             {
                 Assert.Contains("E-Fatura sistemine giriş yapılamadı", Send(1014));
-                Assert.Contains("Güncelleme yapılamadı.", Job("GetTaxPayerMailBox", "103", "0", "4470055512"));
+                Assert.Contains("Güncelleme yapılamadı.", Run.Job("GetTaxPayerMailBox", "103", "0", "4470055512"));
             }
             finally
             {

@@ -13,14 +13,6 @@ namespace MelroNo.Tests
     {
         static readonly string Dir = Path.GetDirectoryName(Run.Exe);
 
-        static string Job(string job, params string[] values)
-        {
-            var args = new List<string> { "-j", job, "-p", Database.ConnectionString };
-            foreach (var value in values)
-                args.AddRange(new[] { "-p", value });
-            return Run.Program(args.ToArray());
-        }
-
         static string Text(string sql) => Convert.ToString(Database.Scalar(sql));
 
         static decimal Number(string sql) => Convert.ToDecimal(Database.Scalar(sql));
@@ -33,7 +25,7 @@ namespace MelroNo.Tests
             Database.Execute("update Parametre set Deger='1' where Param='eFaturaEntegratorFirma'");
             try
             {
-                return Job("GetSalesIntegration", "0", "1", start, end);
+                return Run.Job("GetSalesIntegration", "0", "1", start, end);
             }
             finally
             {
@@ -46,15 +38,15 @@ namespace MelroNo.Tests
         {
             string file = Path.Combine(Dir, islemNo + ".xml");
             File.Delete(file);
-            output = Job("PreviewIntegrationXml", islemNo, "1");
+            output = Run.Job("PreviewIntegrationXml", islemNo, "1");
             return File.ReadAllText(file);
         }
 
         [Fact]
         public void GetTaxPayerMailBoxStoresTheMailboxOfARegisteredUserAndClearsAnyOther()
         {
-            Assert.Contains("E-Fatura mukellefi başarılı şekilde güncellendi", Job("GetTaxPayerMailBox", "201", "1", "3880412345"));
-            Assert.Contains("posta kutusu silindi", Job("GetTaxPayerMailBox", "202", "1", "9990001112"));
+            Assert.Contains("E-Fatura mukellefi başarılı şekilde güncellendi", Run.Job("GetTaxPayerMailBox", "201", "1", "3880412345"));
+            Assert.Contains("posta kutusu silindi", Run.Job("GetTaxPayerMailBox", "202", "1", "9990001112"));
 
             Assert.Equal("true", Text("select eFaturaMukellefimi from Adres where CariNo=201"));
             Assert.Equal("urn:mail:defaultpk@anadolugida.com.tr", Text("select email_1 from AMusteri1 where CariNo=201"));
@@ -65,7 +57,7 @@ namespace MelroNo.Tests
         [Fact]
         public void GetIntegrationImportsTheInvoicesReceivedThroughEdm()
         {
-            Assert.Contains("Kullanıcı adı ve şifre doğrulandı", Job("GetIntegration", "0", "1", "2026-12-01", "2026-12-06"));
+            Assert.Contains("Kullanıcı adı ve şifre doğrulandı", Run.Job("GetIntegration", "0", "1", "2026-12-01", "2026-12-06"));
 
             Assert.Equal("ANADOLU GIDA SANAYİ VE TİCARET LTD. ŞTİ.", Text("select SenderTitle from Invoice where InvoiceNo='ANG2026000000057'"));
             Assert.Equal(240m, Number("select TaxAmount from Invoice where InvoiceNo='ANG2026000000057'"));
@@ -88,7 +80,7 @@ namespace MelroNo.Tests
         [Fact]
         public void GetSalesStatusStoresTheStatusEdmGivesEachSentInvoice()
         {
-            Assert.Contains("Kullanıcı adı ve şifre doğrulandı", Job("GetSalesStatus", "2004,2005", "1"));
+            Assert.Contains("Kullanıcı adı ve şifre doğrulandı", Run.Job("GetSalesStatus", "2004,2005", "1"));
 
             Assert.Equal("1300:BASARIYLA TAMAMLANDI", Text("select eFaturaDurumu from STOKHARDETBAG where IslemNo=2004"));
             Assert.Equal("1100:RAPORLANACAK", Text("select eFaturaDurumu from STOKHARDETBAG where IslemNo=2005"));
@@ -126,7 +118,7 @@ namespace MelroNo.Tests
             string pdf = Path.Combine(Dir, "1234567890", "GelenFatura", "EFatura", "2002.pdf");
             File.Delete(pdf);
 
-            Job("PreviewIntegration", "2002", "1");
+            Run.Job("PreviewIntegration", "2002", "1");
 
             Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(pdf), 0, 4));
             Assert.Equal("", Text("select eFaturaNo from STOKHARDETBAG where IslemNo=2002"));
@@ -137,7 +129,7 @@ namespace MelroNo.Tests
         {
             // PublicInvoice builds the XML and EDM's own service sends it. Mono 6.8 then fails to
             // open the saved PDF (Process.Start), so the job itself reports that.
-            Job("SendIntegration", "2003", "1");
+            Run.Job("SendIntegration", "2003", "1");
 
             SalesImport("2026-12-11", "2026-12-11");
             Assert.Equal(1m, Number("select count(*) from SendBoxInvoice where ReceiverIdentifier='4470055512' and TaxInclusiveAmount=5040"));
@@ -147,7 +139,7 @@ namespace MelroNo.Tests
         [Fact]
         public void SendCreditNoteLeavesAnEdmCreditNoteAlone()
         {
-            Assert.Contains("SendCreditNote çalışmayı tamamladı", Job("SendCreditNote", "2006", "1"));
+            Assert.Contains("SendCreditNote çalışmayı tamamladı", Run.Job("SendCreditNote", "2006", "1"));
 
             Assert.Equal("", Text("select eFaturaDurumu from STOKHARDETBAG where IslemNo=2006"));
             Assert.Equal(0m, Number("select count(*) from tblEntegrasyonLog where IslemNo=2006"));
@@ -159,8 +151,8 @@ namespace MelroNo.Tests
             string folder = Path.Combine(Dir, "1234567890", "GidenFatura", "EIrsaliye");
             File.Delete(Path.Combine(folder, "IRS2026000002010.pdf"));
 
-            Job("PrewDespatchNote", "2010", "1");
-            Job("PrewDespatchNote", "2007", "1");
+            Run.Job("PrewDespatchNote", "2010", "1");
+            Run.Job("PrewDespatchNote", "2007", "1");
 
             Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(Path.Combine(folder, "IRS2026000002010.pdf")), 0, 4));
             // 2007 was never sent, so there is nothing to fetch.
@@ -175,9 +167,9 @@ namespace MelroNo.Tests
             string mailbox, import, preview;
             try
             {
-                mailbox = Job("GetTaxPayerMailBox", "204", "1", "4470055512");
-                import = Job("GetIntegration", "0", "1", "2026-12-01", "2026-12-06");
-                preview = Job("PreviewIntegrationXml", "2008", "1");
+                mailbox = Run.Job("GetTaxPayerMailBox", "204", "1", "4470055512");
+                import = Run.Job("GetIntegration", "0", "1", "2026-12-01", "2026-12-06");
+                preview = Run.Job("PreviewIntegrationXml", "2008", "1");
             }
             finally
             {

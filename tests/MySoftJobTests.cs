@@ -17,8 +17,7 @@ namespace MelroNo.Tests
     public class MySoftJobTests
     {
         static string Job(string job, string islemNo, params string[] more) =>
-            Run.Program(new[] { "-j", job, "-p", Database.ConnectionString, "-p", islemNo, "-p", "2" }
-                .Concat(more.SelectMany(p => new[] { "-p", p })).ToArray());
+            Run.Job(job, new[] { islemNo, "2" }.Concat(more).ToArray());
 
         static object Document(string islemNo, string column) =>
             Database.Scalar("select " + column + " from STOKHARDETBAG where IslemNo=" + islemNo);

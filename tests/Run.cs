@@ -11,6 +11,15 @@ namespace MelroNo.Tests
     {
         public static readonly string Exe = Path.Combine(Path.GetDirectoryName(typeof(Run).Assembly.Location), "MelroNo.exe");
 
+        /// <summary>Runs a job on the test database: -j job, -p connection string, -p each value.</summary>
+        public static string Job(string job, params string[] values)
+        {
+            var args = new System.Collections.Generic.List<string> { "-j", job, "-p", Database.ConnectionString };
+            foreach (var value in values)
+                args.AddRange(new[] { "-p", value });
+            return Program(args.ToArray());
+        }
+
         public static string Program(params string[] args)
         {
             var info = new ProcessStartInfo("mono", "\"" + Exe + "\" " + string.Join(" ", Array.ConvertAll(args, a => "\"" + a + "\"")))
