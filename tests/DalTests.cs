@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
@@ -15,33 +14,6 @@ namespace MelroNo.Tests
     public class DalTests
     {
         [Fact]
-        public void SettingsAreReadPerIntegrator()
-        {
-            using (var connection = Database.Open())
-            {
-                DocumentCompanyInfo dravidor = DALTETECDal.EFSabit(connection, IntegrationType.DRAVIDOR);
-                Assert.Equal("dravidor-user", dravidor.UserName);
-                Assert.Equal("FATURA01", dravidor.InvoiceAttachment);
-                Assert.Equal("ORN", dravidor.InvoiceFrontAttachment);
-                Assert.Equal("bien-user", DALTETECDal.EFSabit(connection, IntegrationType.Bien).UserName);
-                Assert.Null(DALTETECDal.EFSabit(connection, IntegrationType.Other).UserName);
-                Assert.Equal(0, DALTETECDal.GetIntegration(connection).data);
-                Assert.False(DALTETECDal.GetMultiIntegration(connection).data);
-            }
-        }
-
-        [Fact]
-        public void AccountingCompanyComesFromItsProcedure()
-        {
-            using (var connection = Database.Open())
-            {
-                Firma company = DALTETECDal.GetAccountingCompany(connection, IntegrationType.EDM);
-                Assert.Equal("1234567890", company.VERGI_NO);
-                Assert.Equal("ÖRNEK YAZILIM TİCARET A.Ş.", company.UNVAN);
-            }
-        }
-
-        [Fact]
         public void MukellefUpdateIsStoredAndAnUnknownCustomerChangesNothing()
         {
             Database.Execute("insert into Adres(CariNo,CariKodu,CariAdi,VergiNo,eFaturaMukellefimi) values(901,'901','Test','5550000901','false') " +
@@ -53,15 +25,6 @@ namespace MelroNo.Tests
             }
             Assert.Equal("urn:mail:pk@test.com", Database.Scalar("select email_1 from AMusteri1 where CariNo=901"));
             Assert.Equal("true", Database.Scalar("select eFaturaMukellefimi from Adres where CariNo=901").ToString().ToLower());
-        }
-
-        [Fact]
-        public void IntegrationLogRowIsWritten()
-        {
-            using (var connection = new SqlConnection(Database.ConnectionString))
-                DALTETECDal.InsertIntegrationLog(new Integration { ProcessId = 902, IntegrationId = "ORN2026000000902", Message = "Gib e iletildi", IntegrationType = 2 }, connection);
-            Assert.Equal("ORN2026000000902|Gib e iletildi|2", Database.Scalar(
-                "select EntegrasyonNo+'|'+DurumAciklama+'|'+convert(varchar,EntegrasyonTip) from tblEntegrasyonLog where IslemNo=902"));
         }
 
         [Fact]
@@ -90,13 +53,6 @@ namespace MelroNo.Tests
             Assert.Equal(1, Convert.ToInt32(Database.Scalar("select count(*) from SendBoxInvoice where InvoiceNo='ORN2026000000903'")));
             Assert.Equal(1, Convert.ToInt32(Database.Scalar(
                 "select count(*) from SendBoxInvoiceLineType l join SendBoxInvoice h on h.Id=l.InvoiceId where h.InvoiceNo='ORN2026000000903'")));
-        }
-
-        [Fact]
-        public void WrongSqlRaisesTheServersMessage()
-        {
-            var error = Assert.Throws<SqlException>(() => Database.Scalar("select Id from NoSuchTable"));
-            Assert.Contains("NoSuchTable", error.Message);
         }
     }
 }

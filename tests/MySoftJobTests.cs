@@ -90,6 +90,32 @@ namespace MelroNo.Tests
         }
 
         [Fact]
+        public void AutomaticSendInvoiceSendsThroughTheIntegratorOfTheSettings()
+        {
+            Database.Execute("insert into OtomatikFatura(IslemNo,Statu) values(3009,0) update Parametre set Deger='2' where Param='eFaturaEntegratorFirma'");
+            try
+            {
+                Run.Job("AutomaticSendInvoice", "0", "0");
+            }
+            finally
+            {
+                Database.Execute("update Parametre set Deger='0' where Param='eFaturaEntegratorFirma'");
+            }
+            Assert.StartsWith("ORN2026", Document("3009", "eFaturaNo").ToString());
+            Assert.Equal(2, Convert.ToInt32(Document("3009", "Entegrator")));
+            Assert.Equal(1, Convert.ToInt32(Database.Scalar("select Statu from OtomatikFatura where IslemNo=3009")));
+        }
+
+        [Fact]
+        public void AnInvoiceSentBeforeIsFetchedFromMySoftWithItsNumber()
+        {
+            Job("SendIntegration", "3010");
+            string number = Document("3010", "eFaturaNo").ToString();
+            Assert.Contains("Fatura PDF kaydedildi", Job("SendIntegration", "3010"));
+            Assert.Equal(number, Document("3010", "eFaturaNo"));
+        }
+
+        [Fact]
         public void AnUnregisteredBuyerGetsAnEArchiveInvoice()
         {
             Assert.Contains("E-Arşiv başarıyla gönderildi.", Job("SendIntegration", "3002"));

@@ -10,6 +10,7 @@ namespace MelroNo.Tests
             string output = Run.Program("--help");
             Assert.Contains("--job=VALUE", output);
             Assert.Contains("--Parm=VALUE", output);
+            Assert.Contains("SendIntegration", output);
         }
 
         [Fact]

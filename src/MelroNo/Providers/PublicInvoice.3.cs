@@ -229,6 +229,8 @@ namespace MelroNo.Providers
                             case IntegrationType.Uyumsoft:
                             case IntegrationType.Demo:
                             case IntegrationType.Other:
+                            case IntegrationType.EDM:
+                            case IntegrationType.MySoft:
                                 // FaturaTipi maps to the process type as follows: 1 is EInvoice, 2
                                 // EArchive, 3 EDespatch, 4 CreditNote, 5 Export, and 6 NotInvoice.
                                 // The value 0 and any unknown value fall back to EArchive.

@@ -2,6 +2,7 @@ using MelroNo.EDM;
 using MelroNo.IntecrationInvoice;
 using MelroNo.Servicess;
 using System;
+using System.Data.SqlClient;
 using TelraDex.Providers;
 
 namespace MelroNo.Providers
@@ -9,14 +10,14 @@ namespace MelroNo.Providers
     /// <summary>
     /// Creates the invoice of one IslemNo and sends it (PreviewIntegrastion 0): PublicInvoice
     /// sends it itself for DRAVIDOR and hands the XML back for EDM and MySoft, whose own service
-    /// then sends it; Bien builds and sends it again itself. Returns "OK" when the send
+    /// then sends it; Bien builds and sends it itself. Returns "OK" when the send
     /// succeeded, otherwise the message.
     /// </summary>
     public class SendIntegration : IJob
     {
         /// <summary>
-        /// Set by AutomaticSendInvoice: the senders then read the integrator from the settings
-        /// and open no document, and a failure does not wait for console input.
+        /// Set by AutomaticSendInvoice: the integrator is then read from the settings, here as in
+        /// the senders, and they open no document, and a failure does not wait for console input.
         /// </summary>
         public bool automatikFatura = false;
 
@@ -25,6 +26,12 @@ namespace MelroNo.Providers
             var flag = new GenericReturn();
 
             var integrationType = (IntegrationType)_integrationType;
+            if (automatikFatura)
+                using (SqlConnection Conn = new SqlConnection(ConnectionString))
+                {
+                    Conn.Open();
+                    integrationType = (IntegrationType)DALTETECDal.GetIntegration(Conn).data;
+                }
 
             PublicInvoice invoice = new PublicInvoice { OtomatikFatura = automatikFatura };
 
