@@ -436,13 +436,14 @@ where t.IslemNo=@IslemNo
         using (SqlCommand sqlCommand = new SqlCommand())
         {
             sqlCommand.Connection = sqlConnection;
-            sqlCommand.CommandText = @"select * from Fatura_IHR where IslemNo=@IslemNo ";
+            sqlCommand.CommandText = @"select * from Fatura_IHR where IslemNo=@IslemNo and StokKodu=@StokKodu ";
             sqlCommand.CommandType = CommandType.Text;
             sqlCommand.Parameters.Clear();
             sqlCommand.Parameters.AddWithValue("IslemNo", IslemNo);
+            sqlCommand.Parameters.AddWithValue("StokKodu", StokKodu);
             using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
             {
-                // Only the first Fatura_IHR row for the invoice is used.
+                // Only the first Fatura_IHR row for the invoice and stock code is used.
                 if (sqlDataReader.HasRows)
                     if (sqlDataReader.Read())
                     {
