@@ -64,7 +64,7 @@ public static partial class DALTETECDal
             // here, because completed invoices have already returned earlier.
             var strInsertInvoice = @"if exists(select 1 from Invoice where InvoiceNo=@InvoiceNo and SenderIdentifier=@SenderIdentifier and  InvoiceComplate=0)
                     begin
-                      select Id from Invoice where InvoiceNo=@InvoiceNo and InvoiceComplate=0
+                      select Id from Invoice where InvoiceNo=@InvoiceNo and SenderIdentifier=@SenderIdentifier and InvoiceComplate=0
                     end
                     else
                     begin
@@ -1033,6 +1033,7 @@ where SenderIndentifier=@SenderIndentifier and ISNULL(m.OurCode,'')=''";
                         comm.Parameters.Clear();
                         comm.Parameters.AddWithValue("Id", InvoiceInsertId);
                         comm.ExecuteNonQuery();
+                        result = true;
                     }
                 }
             }
