@@ -157,9 +157,10 @@ public static partial class DALTETECDal
             // ';'. So "301-x;y" splits at the dash.
             int index = deger.IndexOf('-');
             if (index < 0) index = deger.IndexOf(';');
-            // An index of 0, where the separator is the first character, would give an empty code.
-            // It falls through to the default pair in the same way as no separator.
-            if (index > 0)
+            // An index of 0, where the separator is the first character, would give an empty code,
+            // and a separator as the last character leaves no description. Both fall through to the
+            // default pair in the same way as no separator.
+            if (index > 0 && index < deger.Length - 1)
             {
                 var start = index + 1;
                 // This length stops one character before the end, so the last character of Deger
