@@ -7,8 +7,8 @@ namespace MelroNo.Dravidor
 {
     /// <summary>
     /// Wrapper for the e-archive WCF client that adds a Bearer Authorization header to every call.
-    /// Each method returns null on any exception, so callers cannot tell a failure from a null
-    /// reply.
+    /// Each method except SendEArchiveInvoice returns null on any exception, so callers cannot tell
+    /// a failure from a null reply; SendEArchiveInvoice passes the exception on to its caller.
     /// </summary>
     public class EArchiveWebService
     {
@@ -152,16 +152,9 @@ namespace MelroNo.Dravidor
 
         public StatusModelOfEArchiveInvoiceProcessResponse SendEArchiveInvoice(SendEArchiveInvoiceRequest request)
         {
-            try
+            using (new OperationContextScope(context))
             {
-                using (new OperationContextScope(context))
-                {
-                    return client.SendEArchiveInvoice(request);
-                }
-            }
-            catch (Exception ex)
-            {
-                return null;
+                return client.SendEArchiveInvoice(request);
             }
         }
         /// <summary>

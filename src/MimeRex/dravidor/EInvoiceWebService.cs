@@ -202,7 +202,7 @@ namespace MimeRex.dravidor
             catch (Exception xs)
             {
                 Console.WriteLine(xs.Message + "FaultException");
-                return null;
+                throw;
             }
         }
 
