@@ -602,9 +602,9 @@ namespace MelroNo.EDM
                         Firma firma = DALTETECDal.GetCustomerCompany(Conn, pIslemNo);
                         Firma firmaHesap = DALTETECDal.GetAccountingCompany(Conn, IntegrationType.EDM);
                         int ileTip = firma.ILETIM_TUR.ChangeType<int>();
-                        // processType comes from the Login result, not from inputReturn, and this
-                        // value drives the file path and the stored process type.
-                        ProcessType processType = GenericResonse.genericReturn.ProcessType;
+                        // processType comes from inputReturn, and this value drives the file path
+                        // and the stored process type.
+                        ProcessType processType = inputReturn.ProcessType;
 
                         INVOICE[] invoice = IntegrationInvoiceEDM.GetInvoice(new GetInvoiceRequest
                         {
@@ -865,9 +865,9 @@ namespace MelroNo.EDM
                     string file = integrationCommon.downloadFile(processType, GenericResonse.InvoiceNo, invoice.FirstOrDefault().CONTENT.Value, IntecrationInvoice.FileType.Pdf, IntecrationInvoice.DemandType.SendBox, firmaHesap.VERGI_NO);
                     Process.Start(file);
                 }
-                // The stored process type is always EInvoice here, whatever kind was actually
-                // sent. This write uses the Conn field, not the Con parameter.
-                DALTETECDal.UpdateIntegrationDocument(Conn, IslemNo, GenericResonse.UUID, true, GenericResonse.InvoiceNo, (int)integrationType, integration.Message, "", ProcessType.EInvoice);
+                // The stored process type is the kind actually sent. This write uses the Conn
+                // field, not the Con parameter.
+                DALTETECDal.UpdateIntegrationDocument(Conn, IslemNo, GenericResonse.UUID, true, GenericResonse.InvoiceNo, (int)integrationType, integration.Message, "", processType);
             }
             catch (Exception ex)
             {

@@ -423,11 +423,10 @@ namespace MelroNo.Providers
                                 result.Message = "Başarılı dosya inmiyor" + exc.Message;
                                 result.Sucess = false;
                             }
-                            // The document record is written with the e-invoice process type, as
-                            // in every update in this method.
+                            // The document record is written with the kind actually sent.
                             if (result.Sucess)
                             {
-                                DALTETECDal.UpdateIntegrationDocument(Conn, _pIslemNo, xmlGuid.ToStringNullSafe(), true, invoiceNo, integrationtype, _uretimLog.Message, "" , ProcessType.EInvoice);
+                                DALTETECDal.UpdateIntegrationDocument(Conn, _pIslemNo, xmlGuid.ToStringNullSafe(), true, invoiceNo, integrationtype, _uretimLog.Message, "" , processType);
                                 // The final message uses the UUID returned by the provider and the
                                 // invoice number taken from the queue description.
                                 result.Message = result2.Entity.UUID.ToStringNullSafe() + " EFatura No: " + invoiceNo;
