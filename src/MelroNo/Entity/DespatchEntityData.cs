@@ -274,8 +274,8 @@ namespace MelroNo.Entity
                 _xmlFile.WriteStartElement("cbc:DeliveredQuantity");
                 _xmlFile.WriteAttributeString("unitCode", dr["Birim"].ToStringNullSafe());
                 // Miktar is converted to decimal before writing, so the string form follows
-                // decimal formatting under the current culture.
-                _xmlFile.WriteString(Extantion.ChangeType<decimal>(dr["Miktar"]).ToStringNullSafe());
+                // XML decimal formatting, independent of the current culture.
+                _xmlFile.WriteString(XmlConvert.ToString(Extantion.ChangeType<decimal>(dr["Miktar"])));
                 _xmlFile.WriteEndElement();
                 _xmlFile.WriteStartElement("cbc:OutstandingQuantity");
                 _xmlFile.WriteAttributeString("unitCode", dr["Birim"].ToStringNullSafe());
