@@ -115,7 +115,7 @@ namespace MelroNo.Entity
                                 },
                                 PartyIdentification = new List<PartyIdentificationType> //Müsteri Vergi Numarası
                                 {
-                                    new PartyIdentificationType{ ID = new IDType { Value = "1111111111" } }
+                                    new PartyIdentificationType{ ID = new IDType { Value = itemDataSub["VergiNo"].ToStringNullSafe() } }
                                 }.ToArray(),
                                 PartyName = new PartyNameType //Müşteri Ünvanı
                                 {
