@@ -11,14 +11,18 @@ namespace MelroNo.Entity
 {
     /// <summary>
     /// Converts XML into nested ExpandoObjects and records tag names once the invoice number value
-    /// has been seen. State is held in static fields, so concurrent calls share and overwrite it.
+    /// has been seen. State is held in thread-static fields, so each calling thread keeps its own copy.
     /// </summary>
     public static class XmlToDynamic
     {
+        [ThreadStatic]
         static string vkn = string.Empty;
+        [ThreadStatic]
         static string  invoicenumber = string.Empty;
+        [ThreadStatic]
         static bool adddbproperty = false;
 
+        [ThreadStatic]
         static SqlConnection sqlConnection = null;
         /// <summary>
         /// Any parse or database error is swallowed and the partly filled object is returned.
