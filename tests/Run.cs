@@ -20,7 +20,10 @@ namespace MelroNo.Tests
             return Program(args.ToArray());
         }
 
-        public static string Program(params string[] args)
+        public static string Program(params string[] args) => ProgramIn(null, args);
+
+        /// <summary>Runs it as a user whose locale (LANG) is the one given, or the test's own when null.</summary>
+        public static string ProgramIn(string lang, params string[] args)
         {
             var info = new ProcessStartInfo("mono", "\"" + Exe + "\" " + string.Join(" ", Array.ConvertAll(args, a => "\"" + a + "\"")))
             {
@@ -31,6 +34,8 @@ namespace MelroNo.Tests
                 WorkingDirectory = Path.GetDirectoryName(Exe),
             };
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            if (lang != null)
+                info.EnvironmentVariables["LANG"] = lang;
             using (var process = System.Diagnostics.Process.Start(info))
             {
                 process.StandardInput.Close();

@@ -55,7 +55,7 @@ namespace MelroNo
                 string jobname = Jobs[0].ToString();
                 // The job name is matched case-insensitively against type names. If two types
                 // differ only by namespace, the first one found wins.
-                Type job = jobs.Where(x => x.Name.Equals(jobname, StringComparison.CurrentCultureIgnoreCase)).FirstOrDefault();
+                Type job = jobs.Where(x => x.Name.Equals(jobname, StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
                 if (job != null)
                 {
                     Console.WriteLine(DateTime.Now.ToString() + " - " + job.Name + " çalışmaya başladı.");
