@@ -669,6 +669,7 @@ namespace MelroNo.Providers
                         return DespatchLines;
                     }
                 }
+                documentCompanyInfo = DALTETECDal.EFSabit(Conn, _integrationType);
                 _client.ClientCredentials.UserName.UserName = documentCompanyInfo.UserName.Trim();
                 _client.ClientCredentials.UserName.Password = documentCompanyInfo.Password.Trim();
 
@@ -1823,9 +1824,9 @@ namespace MelroNo.Providers
                     }
             }
             var _client = new BienService.IntegrationClient();
+            _client.Endpoint.Address = new EndpointAddress(SendUrl);
             if (!isReadonly)
             {
-                _client.Endpoint.Address = new EndpointAddress(SendUrl);
                 _client.ClientCredentials.UserName.UserName = documentCompanyInfo.UserName.Trim();
                 _client.ClientCredentials.UserName.Password = documentCompanyInfo.Password.Trim();
             }
