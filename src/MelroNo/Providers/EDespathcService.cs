@@ -367,8 +367,8 @@ namespace MelroNo.Providers
             try
             {
                 // Everything from this send up to the database update sits inside one try, so a
-                // failure while fetching or opening the PDF also marks the integration as not
-                // sent, even after a successful send.
+                // failure of the PDF lookup call itself also marks the integration as not sent,
+                // even after a successful send.
                 SendDespatchResponse sendDespatchResponse = IntegrationDespathcEDM.SendDespatch(new SendDespatchRequest()
                 {
 
@@ -430,13 +430,20 @@ namespace MelroNo.Providers
                 logModel.Message = profileID + " Gönderildi";
                 logModel.IntegrationId = genericReturn.InvoiceNo;
                 MelroNo.Entity.IntegrationCommon integrationCommon = new Entity.IntegrationCommon();
-                if (despatchs != null && !string.IsNullOrWhiteSpace(despatchs.FirstOrDefault().ID) && despatchs.FirstOrDefault().CONTENT.Value != null)
+                try
                 {
-                    var resultPath = integrationCommon.downloadFile(processType,
-                                                     genericReturn.InvoiceNo,
-                                                     despatchs.FirstOrDefault().CONTENT.Value, FileType.Pdf, DemandType.SendBox, myAccount.VERGI_NO
-                                                    );
-                    Process.Start(resultPath);
+                    if (despatchs != null && !string.IsNullOrWhiteSpace(despatchs.FirstOrDefault().ID) && despatchs.FirstOrDefault().CONTENT.Value != null)
+                    {
+                        var resultPath = integrationCommon.downloadFile(processType,
+                                                         genericReturn.InvoiceNo,
+                                                         despatchs.FirstOrDefault().CONTENT.Value, FileType.Pdf, DemandType.SendBox, myAccount.VERGI_NO
+                                                        );
+                        Process.Start(resultPath);
+                    }
+                }
+                catch (Exception pdfEx)
+                {
+                    genericReturn.Message += " " + pdfEx.Message;
                 }
                 // Uses the field Conn, not the Con parameter. Both refer to the same connection
                 // only when the call comes from CreateInvoice.
