@@ -41,7 +41,7 @@ namespace MelroNo.Providers
         /// </summary>
         public string RunJob(string ConnectionString, string IslemNo, int _integrationType, DateTime BaslangicTarih, DateTime BitisTarih)
         {
-            GenericReturn genericReturn = new GenericReturn();
+            GenericReturn genericReturn = new GenericReturn { Sucess = true };
             IntegrationType integrationType = IntegrationType.DRAVIDOR;
             using (SqlConnection conn = new SqlConnection(ConnectionString))
             {
