@@ -109,15 +109,15 @@ namespace MelroNo.Providers
                                     {
                                         if (dwInvoiceUBl != null)
                                         {
-                                            // SingleOrDefault throws if the response holds more
-                                            // than one entity. An empty Entity yields null, and
-                                            // the MemoryStream constructor then throws. Because
-                                            // this line sits outside the inner try, either
-                                            // exception goes to the method-level catch and ends
-                                            // the whole inbox loop.
-                                            MemoryStream fileData = new MemoryStream(dwInvoiceUBl.Entity.Select(x => x.DocumentData.Data.ToArray()).SingleOrDefault());
                                             try
                                             {
+                                                // SingleOrDefault throws if the response holds more
+                                                // than one entity. An empty Entity yields null, and
+                                                // the MemoryStream constructor then throws. Because
+                                                // this line sits inside the inner try, either
+                                                // exception is handled there and the inbox loop
+                                                // moves on.
+                                                MemoryStream fileData = new MemoryStream(dwInvoiceUBl.Entity.Select(x => x.DocumentData.Data.ToArray()).SingleOrDefault());
                                                 // The bytes are copied into a second stream, so
                                                 // closing fileData after Load does not affect the
                                                 // reader.
@@ -156,7 +156,7 @@ namespace MelroNo.Providers
                                             IntegrationCommon integrationCommon = new IntegrationCommon();
                                             // The PDF is preferred. The XML fallback is still
                                             // saved under the Pdf file type.
-                                            if (dwInvoicePdf!=null)
+                                            if (dwInvoicePdf!=null && dwInvoicePdf.Status.Status == IntecrationInvoice.StatusEnum.Successful)
                                                 integrationCommon.downloadFile(ProcessType.EInvoice, dwInvoicePdf.Entity.Select(x => x.DocumentData.Key).FirstOrDefault(), dwInvoicePdf.Entity.Select(x => x.DocumentData.Data.ToArray()).SingleOrDefault(), IntecrationInvoice.FileType.Pdf, IntecrationInvoice.DemandType.InBox, invcs.ReceiverIdentifier);
                                             else if (dwInvoiceUBl!=null)
                                                 integrationCommon.downloadFile(ProcessType.EInvoice, dwInvoiceUBl.Entity.Select(x => x.DocumentData.Key).FirstOrDefault(), dwInvoiceUBl.Entity.Select(x => x.DocumentData.Data.ToArray()).SingleOrDefault(), IntecrationInvoice.FileType.Pdf, IntecrationInvoice.DemandType.InBox, invcs.ReceiverIdentifier);
@@ -412,9 +412,9 @@ namespace MelroNo.Providers
                                                 {
                                                     invoiceType = itemSupl.ConvertNode<InvoiceType>();
                                                 }
-                                                // This is the e-archive branch, yet the document is
-                                                // still recorded with ProcessType.EInvoice.
-                                                DALTETECDal.UpdateIntegrationDocument(Conn, pIslemNo, invoiceList.UUID, true, invoiceType.ID.Value, (int)integrationType, "Fatura guncellendi", "", ProcessType.EInvoice);
+                                                // This is the e-archive branch, so the document is
+                                                // recorded with ProcessType.EArchive.
+                                                DALTETECDal.UpdateIntegrationDocument(Conn, pIslemNo, invoiceList.UUID, true, invoiceType.ID.Value, (int)integrationType, "Fatura guncellendi", "", ProcessType.EArchive);
                                                 genericReturn.Message = "Fatura guncellendi";
                                                 genericReturn.Sucess = true;
                                             }
