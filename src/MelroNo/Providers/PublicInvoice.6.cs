@@ -159,8 +159,8 @@ namespace MelroNo.Providers
                             // These read only the first queue entry. queueRespDesc falls back to
                             // "Kuyruk okumanadı" when there is no queue data, and that text
                             // decides which database update runs after the retries run out.
-                            string queueRespCode = (queueInfo != null && queueInfo.Entity != null) ? queueInfo.Entity.FirstOrDefault().QueueRespCode : string.Empty;
-                            string queueRespDesc = (queueInfo != null && queueInfo.Entity != null) ? queueInfo.Entity.FirstOrDefault().QueueRespDesc : "Kuyruk okumanadı";
+                            string queueRespCode = (queueInfo != null && queueInfo.Entity != null && queueInfo.Entity.Any()) ? queueInfo.Entity.FirstOrDefault().QueueRespCode : string.Empty;
+                            string queueRespDesc = (queueInfo != null && queueInfo.Entity != null && queueInfo.Entity.Any()) ? queueInfo.Entity.FirstOrDefault().QueueRespDesc : "Kuyruk okumanadı";
                             int pantCount2 = 0;
                             // Polls for the assigned invoice number. It makes up to four attempts,
                             // pausing 10 seconds after each of the first three empty replies, so
@@ -219,8 +219,8 @@ namespace MelroNo.Providers
                             try
                             {
                                 // The PDF download is attempted even when no invoice number was
-                                // found. In that case a successful download sets Sucess to true
-                                // and stores an empty invoice number.
+                                // found, but the file is saved and the send marked successful
+                                // only when an invoice number was found.
                                 var ıdownloadFile = _eInvoiceService.DownloadInvoice(new dravidorEInvoice.InvoiceViewRequest()
                                 {
                                     UUID = new List<string>() { xmlGuid }.ToArray(),
@@ -229,7 +229,7 @@ namespace MelroNo.Providers
                                     ViewDocumentType = dravidorEInvoice.FileType.Pdf,
                                     DownloadKind = dravidorEInvoice.FileDownloadKind.NotZipFile
                                 });
-                                if (ıdownloadFile.Status.Status == dravidorEInvoice.StatusEnum.Successful){
+                                if (ıdownloadFile.Status.Status == dravidorEInvoice.StatusEnum.Successful && !string.IsNullOrEmpty(invoiceNo)){
                                     IntegrationCommon integrationCommon = new IntegrationCommon();
                                     // The PDF is downloaded from SendBox using the customer's tax
                                     // number and saved under the sending company's tax number. The
@@ -324,8 +324,8 @@ namespace MelroNo.Providers
                                     response = _eArchiveService.AppEnvepoeQue(new dravidorEArchive.EArchiveInvoiceQueueResponsesRequest() { RequestId = new List<string> { xmlGuid }.ToArray(), EndDate = DateTime.Now, StartDate = DateTime.Now });
                                     // When there is no response, the code is empty, and "E-Fatura
                                     // numarası alınamadı" becomes the failure message.
-                                    queueRespCode = response != null && response.Entity != null ? response.Entity.FirstOrDefault().LastRespCode != null ? response.Entity.FirstOrDefault().LastRespCode : response.Entity.FirstOrDefault().QueueRespCode : string.Empty;
-                                    queueRespDes = response != null && response.Entity != null ? response.Entity.FirstOrDefault().LastRespDesc != null ? response.Entity.FirstOrDefault().LastRespDesc : response.Entity.FirstOrDefault().QueueRespDesc : "E-Fatura numarası alınamadı";
+                                    queueRespCode = response != null && response.Entity != null && response.Entity.Any() ? response.Entity.FirstOrDefault().LastRespCode != null ? response.Entity.FirstOrDefault().LastRespCode : response.Entity.FirstOrDefault().QueueRespCode : string.Empty;
+                                    queueRespDes = response != null && response.Entity != null && response.Entity.Any() ? response.Entity.FirstOrDefault().LastRespDesc != null ? response.Entity.FirstOrDefault().LastRespDesc : response.Entity.FirstOrDefault().QueueRespDesc : "E-Fatura numarası alınamadı";
                                     if (queueRespCode == "InvoiceInfo") break;
                                     if (pantCount > 2) break;
                                     pantCount++;
@@ -391,9 +391,8 @@ namespace MelroNo.Providers
                             {
                                 Console.WriteLine("Mail adresi olmadığından mail gönderilmedi");
                             }
-                            // The PDF is downloaded even when polling failed. In that case a
-                            // successful download sets Sucess to true again with an empty invoice
-                            // number.
+                            // The PDF is downloaded even when polling failed, but it is saved and
+                            // the send marked successful only when an invoice number was found.
                             dravidorEArchive.EArchiveInvoiceViewRequest pdfrequest = new dravidorEArchive.EArchiveInvoiceViewRequest();
                             pdfrequest.UUID = uuidList.ToArray();
                             pdfrequest.ReceiverIdentifier = CustomerCompany.VERGI_NO;
@@ -403,7 +402,7 @@ namespace MelroNo.Providers
                             {
                                 var downloPdf = _eArchiveService.DownloadInvoice(pdfrequest);
                                 
-                                if (downloPdf.Status.Status == dravidorEArchive.StatusEnum.Successful)
+                                if (downloPdf.Status.Status == dravidorEArchive.StatusEnum.Successful && !string.IsNullOrEmpty(invoiceNo))
                                 {
                                     result.Sucess = true;
                                     _uretimLog.IntegrationId = invoiceNo;
