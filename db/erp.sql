@@ -270,10 +270,11 @@ WHERE (s.IslemNo=@IslemNo OR s.IslemNo3=@IslemNo) AND s.OtvOran>0
 GROUP BY s.OtvOran
 GO
 
--- 7. Producer-receipt (mustahsil) withholding per code, rate and VAT rate; TaxableAmount is the base it is withheld from
+-- 7. Producer-receipt (mustahsil) withholding per code, rate and VAT rate; TaxableAmount is the base it is withheld from,
+-- TaxAmount the amount withheld
 CREATE PROCEDURE sp_mb_XML_CreditNote_TaxSubtotalType_List @IslemNo decimal(18,0)
 AS
-SELECT SUM(s.Tutar-s.IskTutar) TaxableAmount, COUNT(*) CalculationSequenceNumeric, t.TevkifatOrani Mustahsil_ORANI, s.Kdv KDV_ORANI,
+SELECT SUM(s.Tutar-s.IskTutar) TaxableAmount, SUM(t.TevkifatTutari) TaxAmount, COUNT(*) CalculationSequenceNumeric, t.TevkifatOrani Mustahsil_ORANI, s.Kdv KDV_ORANI,
   (SELECT TOP 1 tb.TevkifatAdi FROM tblTevkifat tb WHERE tb.Kod=t.Kod) Adi, t.Kod OrjinalKodu
 FROM Tevkifat t JOIN STOKHAR s ON t.IslemNo IN (s.IslemNo,s.IslemNo3) AND t.StokNo=s.StokNo AND t.IslemNo2=s.IslemNo2
 WHERE t.IslemNo=@IslemNo

@@ -25,6 +25,18 @@ namespace MelroNo.Tests
         static string Mailbox(int cariNo) =>
             Database.Scalar("select email_1 from AMusteri1 where CariNo=" + cariNo).ToString();
 
+        /// <summary>A client of the MySoft stand-in, signed in with the seeded account.</summary>
+        static WebClient MySoftClient()
+        {
+            string baseAddress = XDocument.Load(Run.Exe + ".config").Descendants("add")
+                .First(e => (string)e.Attribute("key") == "ClientMySoftBaseAddress").Attribute("value").Value;
+            var client = new WebClient { BaseAddress = baseAddress, Encoding = Encoding.UTF8 };
+            var token = JObject.Parse(Encoding.UTF8.GetString(client.UploadValues("oauth/token",
+                new NameValueCollection { { "grant_type", "password" }, { "username", "mysoft-user" }, { "password", "mysoft-pass" } })));
+            client.Headers[HttpRequestHeader.Authorization] = "Bearer " + token["access_token"];
+            return client;
+        }
+
         [Fact]
         public void GetTaxPayerMailBoxStoresTheMailboxAlias()
         {
@@ -145,6 +157,15 @@ namespace MelroNo.Tests
             string output = Job("SendCreditNote", "3004");
             Assert.Contains("E-Müstahsil başarıyla gönderildi.", output);
             Assert.StartsWith("MUS2026", Document("3004", "eFaturaNo").ToString());
+
+            // The withholding subtotal carries the amount withheld, 2 % of 2000, not its base.
+            XNamespace cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
+            string ubl;
+            using (var client = MySoftClient())
+                ubl = (string)JObject.Parse(client.DownloadString("invoice/" + Document("3004", "UUID") + "/ubl"))["data"];
+            var withholding = XDocument.Parse(ubl).Descendants(cbc + "TaxTypeCode").Single(c => c.Value == "0003").Parent.Parent.Parent;
+            Assert.Equal("2000.00", (string)withholding.Element(cbc + "TaxableAmount"));
+            Assert.Equal("40.00", (string)withholding.Element(cbc + "TaxAmount"));
         }
 
         [Fact]
@@ -194,13 +215,8 @@ namespace MelroNo.Tests
         [Fact]
         public void GetSalesIntegrationImportsEveryPageOfTheOutbox()
         {
-            string baseAddress = XDocument.Load(Run.Exe + ".config").Descendants("add")
-                .First(e => (string)e.Attribute("key") == "ClientMySoftBaseAddress").Attribute("value").Value;
-            using (var client = new WebClient { BaseAddress = baseAddress, Encoding = Encoding.UTF8 })
+            using (var client = MySoftClient())
             {
-                var token = JObject.Parse(Encoding.UTF8.GetString(client.UploadValues("oauth/token",
-                    new NameValueCollection { { "grant_type", "password" }, { "username", "mysoft-user" }, { "password", "mysoft-pass" } })));
-                client.Headers[HttpRequestHeader.Authorization] = "Bearer " + token["access_token"];
                 void Send(string route, string ubl, string type)
                 {
                     client.Headers[HttpRequestHeader.ContentType] = "application/json";

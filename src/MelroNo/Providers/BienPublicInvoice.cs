@@ -1638,7 +1638,7 @@ namespace MelroNo.Providers
                                 TaxSubtotalTypem.Add(new BienService.TaxSubtotalType
                                 {
                                     TaxableAmount = new BienService.TaxableAmountType { currencyID = customerCompany.DOVIZ_KODU, Value = row["TaxableAmount"].ChangeType<decimal>() },
-                                    TaxAmount = new BienService.TaxAmountType { currencyID = customerCompany.DOVIZ_KODU, Value = row["TaxableAmount"].ChangeType<decimal>() },
+                                    TaxAmount = new BienService.TaxAmountType { currencyID = customerCompany.DOVIZ_KODU, Value = row["TaxAmount"].ChangeType<decimal>() },
                                     CalculationSequenceNumeric = new BienService.CalculationSequenceNumericType { Value = row["CalculationSequenceNumeric"].ChangeType<decimal>() },
                                     Percent = new BienService.PercentType1 { Value = row["Mustahsil_ORANI"].ChangeType<decimal>() },
                                     TaxCategory = new BienService.TaxCategoryType

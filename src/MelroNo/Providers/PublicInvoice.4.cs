@@ -1771,7 +1771,7 @@ namespace MelroNo.Providers
                                     TaxAmount = new TaxAmountType
                                     {
                                         currencyID = customerCompany.DOVIZ_KODU,
-                                        Value = item3["TaxableAmount"].ChangeType<decimal>()
+                                        Value = item3["TaxAmount"].ChangeType<decimal>()
                                     },
                                     CalculationSequenceNumeric = new CalculationSequenceNumericType
                                     {

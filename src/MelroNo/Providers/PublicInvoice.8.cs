@@ -153,7 +153,7 @@ namespace MelroNo.Providers
                             TaxAmount = new TaxAmountType
                             {
                                 currencyID = aag.CustomerCompany.DOVIZ_KODU,
-                                Value = item3["TaxableAmount"].ChangeType<decimal>()
+                                Value = item3["TaxAmount"].ChangeType<decimal>()
                             },
                             CalculationSequenceNumeric = new CalculationSequenceNumericType
                             {
