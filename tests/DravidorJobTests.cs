@@ -88,6 +88,16 @@ namespace MelroNo.Tests
         }
 
         [Fact]
+        public void AnInvoiceInUsDollarsStatesEveryAmountInDollars()
+        {
+            Run.Job("PreviewIntegrationXml", "1018", "0");
+
+            var invoice = XDocument.Load(Path.Combine(Dir, "1018.xml")).Root;
+            Assert.Equal("USD", (string)invoice.Element(Cbc + "DocumentCurrencyCode"));
+            Assert.All(invoice.Descendants().Attributes("currencyID"), a => Assert.Equal("USD", a.Value));
+        }
+
+        [Fact]
         public void PreviewIntegrationRendersTheEArchiveInvoiceAsPdf()
         {
             Run.Job("PreviewIntegration", "1008", "0");

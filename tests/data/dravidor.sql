@@ -1,5 +1,5 @@
 -- Test data of the DRAVIDOR job tests (tests/DravidorJobTests.cs): buyers CariNo 101-107 and
--- documents IslemNo 1001-1017. The registered buyers' VKNs and PK aliases are the integrators'
+-- documents IslemNo 1001-1018. The registered buyers' VKNs and PK aliases are the integrators'
 -- stand-in's seeded taxpayers; 9990001112 is registered nowhere (an e-archive buyer).
 INSERT INTO Adres(CariNo,CariKodu,CariAdi,Adres1,Mahalle,Sokak,BinaNo,KapiNo,Ilce,Il,PostaKodu,Ulke,Tel1,EPosta,VergiDairesi,VergiNo,eFaturaMukellefimi) VALUES
   (101,'120.101','ANADOLU GIDA SANAYİ VE TİCARET LTD. ŞTİ.','Atatürk Bulvarı No:120','Kızılay Mah.','Atatürk Bulvarı','120','4','Çankaya','Ankara','06420','Türkiye','03124440101','muhasebe@anadolugida.com.tr','Kavaklıdere','3880412345','true'),
@@ -23,7 +23,7 @@ GO
 -- 1004-1005 queued for AutomaticSendInvoice, 1006 waiting for its number (InvoiceCheckUpdate),
 -- 1007-1008 previews, 1009-1014 sent by the tests before they ask about them,
 -- 1015 a return (SendCreditNote), 1016 to a buyer flagged as registered whose VKN is not (refused),
--- 1017 a despatch advice (PrewDespatchNote).
+-- 1017 a despatch advice (PrewDespatchNote), 1018 an invoice in US dollars.
 INSERT INTO STOKHARDETBAG(IslemNo,CariNo,FaturaTuru,SatisTuru,Aciklama,OdemeBilgisi,UUID,Entegrator) VALUES
   (1001,101,'TICARIFATURA','SATIS','Kasım siparişi',NULL,NULL,NULL),
   (1002,104,'TEMELFATURA','SATIS','Mağaza satışı','Kredi Kartı',NULL,NULL),
@@ -38,6 +38,7 @@ INSERT INTO STOKHARDETBAG(IslemNo,CariNo,FaturaTuru,SatisTuru,Aciklama,OdemeBilg
   (1013,101,'TEMELFATURA','SATIS',NULL,NULL,NULL,NULL), (1014,104,'TEMELFATURA','SATIS',NULL,'Havale',NULL,NULL),
   (1015,101,'TEMELFATURA','IADE',NULL,NULL,NULL,NULL), (1016,107,'TEMELFATURA','SATIS',NULL,NULL,NULL,NULL)
 INSERT INTO STOKHARDETBAG(IslemNo,CariNo,SatisTuru,Tip,Plaka,SoforAdi,EhliyetNo) VALUES (1017,101,'SEVK',3,'34 DRV 17','Ali Kaya','34-123456')
+INSERT INTO STOKHARDETBAG(IslemNo,CariNo,FaturaTuru,SatisTuru,DovizKodu,DovizKuru) VALUES (1018,101,'TEMELFATURA','SATIS','USD',34.5)
 INSERT INTO STOKHAR(IslemNo2,IslemNo,SiraNo,StokNo,StokKodu,StokAdi,Birim,Miktar,BirimFiyat,Tutar,IskOran,IskTutar,Kdv,KdvTutari,TopTutar,SonTutar,DovizTut) VALUES
   (100101,1001,1,1,'STK001','Laptop Çantası','Adet',4,750,3000,10,300,20,540,2700,3240,2700),
   (100102,1001,2,3,'STK003','Kitap','Adet',10,120,1200,0,0,10,120,1200,1320,1200),
@@ -61,7 +62,8 @@ INSERT INTO STOKHAR(IslemNo2,IslemNo,SiraNo,StokNo,StokKodu,StokAdi,Birim,Miktar
   (101501,1015,1,1,'STK001','Laptop Çantası','Adet',1,750,750,0,0,20,150,750,900,750),
   (101601,1016,1,3,'STK003','Kitap','Adet',4,120,480,0,0,10,48,480,528,480),
   (101701,1017,1,1,'STK001','Laptop Çantası','Adet',6,750,4500,0,0,20,900,4500,5400,4500),
-  (101702,1017,2,3,'STK003','Kitap','Adet',40,120,4800,0,0,10,480,4800,5280,4800)
+  (101702,1017,2,3,'STK003','Kitap','Adet',40,120,4800,0,0,10,480,4800,5280,4800),
+  (101801,1018,1,3,'STK003','Kitap','Adet',2,10,20,0,0,10,2,20,22,20)
 INSERT INTO Tevkifat(IslemNo,IslemNo2,StokNo,Kod,TevkifatOrani,TevkifatTutari) VALUES
   (1003,100301,4,'604',50,1000), (1007,100701,4,'604',50,1000)
 GO

@@ -1316,7 +1316,7 @@ namespace MelroNo.Providers
                                 {
                                     TaxAmount = new BienService.TaxAmountType
                                     {
-                                        currencyID = "TRY",
+                                        currencyID = customerCompany.DOVIZ_KODU,
                                         Value = taxLegalMonetaryList.Sum(x => x.TaxAmount.ChangeType<decimal>())
                                     },
                                     TaxSubtotal = GetInvoiceTaxSubtotals(),

@@ -757,9 +757,7 @@ namespace MelroNo.Providers
                                 }:null,
                                 TaxTotal = new TaxTotalType[] {
                                     new TaxTotalType {
-                                        // The tax total is always declared in TRY, while the
-                                        // monetary totals use the document currency.
-                                        TaxAmount = new TaxAmountType { currencyID = "TRY", Value = _paraList.Sum(x => Extantion.ChangeType<decimal>(x.TaxAmount)) },
+                                        TaxAmount = new TaxAmountType { currencyID = customerCompany.DOVIZ_KODU, Value = _paraList.Sum(x => Extantion.ChangeType<decimal>(x.TaxAmount)) },
                                         TaxSubtotal = CalculateTax()
                                     }
                                 },
@@ -999,7 +997,7 @@ namespace MelroNo.Providers
                                 }:null,
                                 TaxTotal = new TaxTotalType[] {
                                     new TaxTotalType {
-                                        TaxAmount = new TaxAmountType { currencyID = "TRY", Value = _paraList.Sum(x => Extantion.ChangeType<decimal>(x.TaxAmount)) },
+                                        TaxAmount = new TaxAmountType { currencyID = customerCompany.DOVIZ_KODU, Value = _paraList.Sum(x => Extantion.ChangeType<decimal>(x.TaxAmount)) },
                                         TaxSubtotal = CalculateTax()
                                     }
                                 },

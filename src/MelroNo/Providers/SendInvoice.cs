@@ -302,9 +302,8 @@ namespace MelroNo.Providers
                     {
                        new TaxTotalType
                        {
-                           // The total tax amount is always marked TRY, while the other amounts
-                           // use the document currency.
-                           TaxAmount =  new TaxAmountType{currencyID="TRY",Value=Convert.ToDecimal(TaxLegalMonetary.TaxAmount)},
+                           // The total tax amount uses the document currency, like the other amounts.
+                           TaxAmount =  new TaxAmountType{currencyID=CustomerCompany.DOVIZ_KODU,Value=Convert.ToDecimal(TaxLegalMonetary.TaxAmount)},
                            TaxSubtotal = TaxSubtotal(ref CustomerCompany,ref TaxSubtotalTable)
                        }
                     },
@@ -498,6 +497,7 @@ namespace MelroNo.Providers
                             data.IntegrationId = "";
                             data.Message = "Servis hatası " + s.Message;
                             Console.WriteLine("Servis hatası " + s.Message);
+                            result = data.Message;
                         }
                        break;
                     case ProcessType.EArchive:
@@ -560,6 +560,7 @@ namespace MelroNo.Providers
                                 {
                                     data.IntegrationId = "";
                                     data.Message = Earsiv.Status.Message;
+                                    result = data.Message;
                                     Console.WriteLine(Earsiv.Status.Message);
                                 }
                             }
@@ -569,6 +570,7 @@ namespace MelroNo.Providers
                             data.IntegrationId = "";
                             data.Message = "Servis hatası " + s.Message;
                             Console.WriteLine("Servis hatası " + s.Message);
+                            result = data.Message;
                         }
                         break;
                 }
