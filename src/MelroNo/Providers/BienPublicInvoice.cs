@@ -669,6 +669,7 @@ namespace MelroNo.Providers
                         return DespatchLines;
                     }
                 }
+                documentCompanyInfo = DALTETECDal.EFSabit(Conn, _integrationType);
                 _client.ClientCredentials.UserName.UserName = documentCompanyInfo.UserName.Trim();
                 _client.ClientCredentials.UserName.Password = documentCompanyInfo.Password.Trim();
 
@@ -1315,7 +1316,7 @@ namespace MelroNo.Providers
                                 {
                                     TaxAmount = new BienService.TaxAmountType
                                     {
-                                        currencyID = "TRY",
+                                        currencyID = customerCompany.DOVIZ_KODU,
                                         Value = taxLegalMonetaryList.Sum(x => x.TaxAmount.ChangeType<decimal>())
                                     },
                                     TaxSubtotal = GetInvoiceTaxSubtotals(),
@@ -1637,7 +1638,7 @@ namespace MelroNo.Providers
                                 TaxSubtotalTypem.Add(new BienService.TaxSubtotalType
                                 {
                                     TaxableAmount = new BienService.TaxableAmountType { currencyID = customerCompany.DOVIZ_KODU, Value = row["TaxableAmount"].ChangeType<decimal>() },
-                                    TaxAmount = new BienService.TaxAmountType { currencyID = customerCompany.DOVIZ_KODU, Value = row["TaxableAmount"].ChangeType<decimal>() },
+                                    TaxAmount = new BienService.TaxAmountType { currencyID = customerCompany.DOVIZ_KODU, Value = row["TaxAmount"].ChangeType<decimal>() },
                                     CalculationSequenceNumeric = new BienService.CalculationSequenceNumericType { Value = row["CalculationSequenceNumeric"].ChangeType<decimal>() },
                                     Percent = new BienService.PercentType1 { Value = row["Mustahsil_ORANI"].ChangeType<decimal>() },
                                     TaxCategory = new BienService.TaxCategoryType
@@ -1823,9 +1824,9 @@ namespace MelroNo.Providers
                     }
             }
             var _client = new BienService.IntegrationClient();
+            _client.Endpoint.Address = new EndpointAddress(SendUrl);
             if (!isReadonly)
             {
-                _client.Endpoint.Address = new EndpointAddress(SendUrl);
                 _client.ClientCredentials.UserName.UserName = documentCompanyInfo.UserName.Trim();
                 _client.ClientCredentials.UserName.Password = documentCompanyInfo.Password.Trim();
             }
