@@ -1,7 +1,7 @@
 // Another version's line builder (HazırlaE): nothing in this program calls it, and it needs
 // namespaces and classes this program does not have (Conn.Select, Queries, RegistryHelper,
-// UBL_TR_1._2...). Its line loop stands in PublicInvoice.4.cs as CalculateLine. This file is
-// left out of the build (see src/MelroNo.csproj and README.md).
+// UBL_TR_1._2...). Its line loop stands in PublicInvoice.CreateDocument.cs as CalculateLine. This
+// file is left out of the build (see src/MelroNo.csproj and README.md).
 using System;
 using System.Collections.Generic;
 using System.Data;
