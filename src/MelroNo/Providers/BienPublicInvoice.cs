@@ -923,11 +923,9 @@ namespace MelroNo.Providers
 
                 var lineCount = 0;
 
-                var dtI = new DataTable();
-                dtI = DALTETECDal.GetInvoiceLine(Con, IslemNo);
+                var dtI = DALTETECDal.GetInvoiceLine(Con, IslemNo);
                 lineCount = dtI.Rows.Count;
-                var dtT = new DataTable();
-                dtT = DALTETECDal.GetTaxSubtotal(Con, IslemNo);
+                var dtT = DALTETECDal.GetTaxSubtotal(Con, IslemNo);
 
                 List<Exemption> exemptions = new List<Exemption>();
                 foreach (DataRow row in dtI.Rows)
@@ -958,8 +956,7 @@ namespace MelroNo.Providers
                         });
                 }
 
-                var dtC = new DataTable();
-                dtC = DALTETECDal.GetCreditNoteSubTotal(Con, IslemNo);
+                var dtC = DALTETECDal.GetCreditNoteSubTotal(Con, IslemNo);
                 var TaxSubtotalTypem = new List<BienService.TaxSubtotalType>();
                 var withholdings = DALTETECDal.GetWithholdings(Con, IslemNo);
 

@@ -35,10 +35,9 @@ namespace MelroNo.Providers
         {
             _connectionString = ConnectionString;
             _IslemNo = IslemNo.ChangeType<decimal>();
-            IntegrationType integrationType = IntegrationType.DRAVIDOR;
             // The int is cast to the enum without a range check, so an unknown value falls through
             // to the default branch.
-            integrationType = (IntegrationType)_integrationType;
+            IntegrationType integrationType = (IntegrationType)_integrationType;
             switch (integrationType)
             {
                 case IntegrationType.MySoft:

@@ -57,11 +57,9 @@ namespace MelroNo.Providers
 
             string strAlias = string.Empty;
 
-            var integrationType = IntegrationType.DRAVIDOR;
-
             // The int is cast straight to the enum, so a value with no matching member falls
             // through the switch with boDurum still false and is reported as a failed update.
-            integrationType = (IntegrationType)_integrationType;
+            var integrationType = (IntegrationType)_integrationType;
 
             try
             {

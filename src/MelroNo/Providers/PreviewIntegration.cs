@@ -18,11 +18,9 @@ namespace MelroNo.Providers
         {
             var flag = new GenericReturn();
 
-            var integrationType = IntegrationType.DRAVIDOR;
-
             // An unknown integrator value matches no case, so flag stays a new GenericReturn and
             // its Message is returned.
-            integrationType = (IntegrationType)_integrationType;
+            var integrationType = (IntegrationType)_integrationType;
 
             PublicInvoice invoice = new PublicInvoice();
 

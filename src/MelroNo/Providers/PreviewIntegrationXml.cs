@@ -18,8 +18,7 @@ namespace MelroNo.Providers
 
 
             GenericReturn CheResult = new GenericReturn();
-            IntegrationType integrationType = IntegrationType.DRAVIDOR;
-            integrationType = (IntegrationType)_integrationType;
+            IntegrationType integrationType = (IntegrationType)_integrationType;
             PublicInvoice invoice = new PublicInvoice();
 
             switch (integrationType)

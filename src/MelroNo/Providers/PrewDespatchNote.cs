@@ -30,8 +30,7 @@ namespace MelroNo.Providers
             SendDespatchNote sendDespatchNote = new SendDespatchNote();
             sendDespatchNote._connectionString = ConnectionString;
             sendDespatchNote._IslemNo = IslemNo.ChangeType<decimal>();
-            IntegrationType integrationType = IntegrationType.DRAVIDOR;
-            integrationType = (IntegrationType)_integrationType;
+            IntegrationType integrationType = (IntegrationType)_integrationType;
 
 
             // The second argument 1 is passed unchanged to SendDespatchAdvice; its meaning is

@@ -362,11 +362,9 @@ namespace MelroNo.Providers
 
                     int lineCount = 0;
 
-                    DataTable dtI = new DataTable();
-                    dtI = DALTETECDal.GetInvoiceLine(Con, IslemNo);
+                    DataTable dtI = DALTETECDal.GetInvoiceLine(Con, IslemNo);
                     lineCount = dtI.Rows.Count;
-                    DataTable dtT = new DataTable();
-                    dtT = DALTETECDal.GetTaxSubtotalName(Con, IslemNo);
+                    DataTable dtT = DALTETECDal.GetTaxSubtotalName(Con, IslemNo);
 
                     var exemptions = new List<Exemption>();
 
@@ -428,8 +426,7 @@ namespace MelroNo.Providers
 
                     }
 
-                    DataTable dtC = new DataTable();
-                    dtC = DALTETECDal.GetCreditNoteSubTotal(Con, IslemNo);
+                    DataTable dtC = DALTETECDal.GetCreditNoteSubTotal(Con, IslemNo);
                     var _taxSubtotalList = new List<TaxSubtotalType>();
 
                     var withholdings = DALTETECDal.GetWithholdings(Con, IslemNo);

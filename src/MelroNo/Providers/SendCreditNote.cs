@@ -33,9 +33,7 @@ namespace MelroNo.Providers
         {
             _connectionString = ConnectionString;
 
-            var integrationType = IntegrationType.DRAVIDOR;
-
-            integrationType = (IntegrationType)_integrationType;
+            var integrationType = (IntegrationType)_integrationType;
 
             GenericReturn flag = new GenericReturn();
 
