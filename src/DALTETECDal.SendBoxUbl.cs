@@ -68,8 +68,8 @@ public static partial class DALTETECDal
                     sqlcmd.Parameters.AddWithValue("@IslemNo", integ.ProcessId);
                     // Blank integration ids and messages are stored as empty strings rather than
                     // null.
-                    sqlcmd.Parameters.AddWithValue("@EntegrasyonNo", !string.IsNullOrWhiteSpace(integ.IntegrationId) ? (object)integ.IntegrationId : "");
-                    sqlcmd.Parameters.AddWithValue("@DurumAciklama", !string.IsNullOrWhiteSpace(integ.Message) ? (object)integ.Message : "");
+                    sqlcmd.Parameters.AddWithValue("@EntegrasyonNo", !string.IsNullOrWhiteSpace(integ.IntegrationId) ? integ.IntegrationId : "");
+                    sqlcmd.Parameters.AddWithValue("@DurumAciklama", !string.IsNullOrWhiteSpace(integ.Message) ? integ.Message : "");
                     sqlcmd.Parameters.AddWithValue("@EntegrasyonTip", integ.IntegrationType);
 
                     int rows = sqlcmd.ExecuteNonQuery();
@@ -237,9 +237,9 @@ public static partial class DALTETECDal
                     sqlcmd.Parameters.AddWithValue("InvoiceId", SendId);
                     sqlcmd.Parameters.AddWithValue("IID", item.ID.Value);
                     // When the quantity has no unit, "NIU" is stored as the unit code.
-                    sqlcmd.Parameters.AddWithValue("InvoicedQuantityunitCode", item.InvoicedQuantity != null ? (object)item.InvoicedQuantity.unitCode : "NIU");
+                    sqlcmd.Parameters.AddWithValue("InvoicedQuantityunitCode", item.InvoicedQuantity != null ? item.InvoicedQuantity.unitCode : "NIU");
                     sqlcmd.Parameters.AddWithValue("InvoicedQuantity", item.InvoicedQuantity.Value);
-                    sqlcmd.Parameters.AddWithValue("AdditionalItemIdentification", item.Item.AdditionalItemIdentification != null && item.Item.AdditionalItemIdentification.FirstOrDefault().ID != null && item.Item.AdditionalItemIdentification.FirstOrDefault().ID.Value != null ? (object)item.Item.AdditionalItemIdentification.FirstOrDefault().ID.Value : "");
+                    sqlcmd.Parameters.AddWithValue("AdditionalItemIdentification", item.Item.AdditionalItemIdentification != null && item.Item.AdditionalItemIdentification.FirstOrDefault().ID != null && item.Item.AdditionalItemIdentification.FirstOrDefault().ID.Value != null ? item.Item.AdditionalItemIdentification.FirstOrDefault().ID.Value : "");
                     sqlcmd.Parameters.AddWithValue("BrandName", item.Item.BrandName != null ? item.Item.BrandName.Value != null ? item.Item.BrandName.Value : "" : "");
                     sqlcmd.Parameters.AddWithValue("BuyersItemIdentification", item.Item.BuyersItemIdentification != null && item.Item.BuyersItemIdentification.ID != null && item.Item.BuyersItemIdentification.ID.Value != null ? item.Item.BuyersItemIdentification.ID.Value : "");
                     sqlcmd.Parameters.AddWithValue("CommodityClassification", item.Item.CommodityClassification != null && item.Item.CommodityClassification.FirstOrDefault().ItemClassificationCode != null && item.Item.CommodityClassification.FirstOrDefault().ItemClassificationCode.Value != null ? item.Item.CommodityClassification.FirstOrDefault().ItemClassificationCode.Value : "");
@@ -393,15 +393,15 @@ public static partial class DALTETECDal
                             // null from this method.
                             taxcmd.Parameters.AddWithValue("CalculationSequenceNumeric",iSubTotalType.CalculationSequenceNumeric != null ? iSubTotalType.CalculationSequenceNumeric.Value : 1);
                             taxcmd.Parameters.AddWithValue("Percent_",iSubTotalType.Percent.Value);
-                            taxcmd.Parameters.AddWithValue("PerUnitAmountcurrencyID",iSubTotalType.PerUnitAmount != null ? (object)iSubTotalType.PerUnitAmount.currencyID : "");
-                            taxcmd.Parameters.AddWithValue("PerUnitAmount",iSubTotalType.PerUnitAmount != null ? (object)iSubTotalType.PerUnitAmount.Value : 0M);
+                            taxcmd.Parameters.AddWithValue("PerUnitAmountcurrencyID",iSubTotalType.PerUnitAmount != null ? iSubTotalType.PerUnitAmount.currencyID : "");
+                            taxcmd.Parameters.AddWithValue("PerUnitAmount",iSubTotalType.PerUnitAmount != null ? iSubTotalType.PerUnitAmount.Value : 0M);
                             taxcmd.Parameters.AddWithValue("TaxableAmountcurrencyID",iSubTotalType.TaxableAmount != null ? iSubTotalType.TaxableAmount.currencyID : "");
                             taxcmd.Parameters.AddWithValue("TaxableAmount",iSubTotalType.TaxableAmount != null ? iSubTotalType.TaxableAmount.Value : 0M);
                             taxcmd.Parameters.AddWithValue("TaxAmountcurrencyID",iSubTotalType.TaxAmount.currencyID);
                             taxcmd.Parameters.AddWithValue("TaxAmount",iSubTotalType.TaxAmount.Value);
                             taxcmd.Parameters.AddWithValue("TaxCategoryName",iSubTotalType.TaxCategory != null && iSubTotalType.TaxCategory.Name != null ? iSubTotalType.TaxCategory.Name.Value : "");
-                            taxcmd.Parameters.AddWithValue("TaxExemptionReason",iSubTotalType.TaxCategory != null && iSubTotalType.TaxCategory.TaxExemptionReason != null ? (object)(iSubTotalType.TaxCategory.TaxExemptionReason.Value != null ? (object)iSubTotalType.TaxCategory.TaxExemptionReason.Value : "") : "");
-                            taxcmd.Parameters.AddWithValue("TaxExemptionReasonCode",iSubTotalType.TaxCategory != null && iSubTotalType.TaxCategory.TaxExemptionReasonCode != null ? (object)(iSubTotalType.TaxCategory.TaxExemptionReasonCode.Value != null ? (object)iSubTotalType.TaxCategory.TaxExemptionReasonCode.Value : "") : "");
+                            taxcmd.Parameters.AddWithValue("TaxExemptionReason",iSubTotalType.TaxCategory != null && iSubTotalType.TaxCategory.TaxExemptionReason != null ? (iSubTotalType.TaxCategory.TaxExemptionReason.Value != null ? iSubTotalType.TaxCategory.TaxExemptionReason.Value : "") : "");
+                            taxcmd.Parameters.AddWithValue("TaxExemptionReasonCode",iSubTotalType.TaxCategory != null && iSubTotalType.TaxCategory.TaxExemptionReasonCode != null ? (iSubTotalType.TaxCategory.TaxExemptionReasonCode.Value != null ? iSubTotalType.TaxCategory.TaxExemptionReasonCode.Value : "") : "");
                             taxcmd.Parameters.AddWithValue("TaxSchemeID",iSubTotalType.TaxCategory != null && iSubTotalType.TaxCategory.TaxScheme != null && iSubTotalType.TaxCategory.TaxScheme.ID != null ? iSubTotalType.TaxCategory.TaxScheme.ID.Value : "");
                             taxcmd.Parameters.AddWithValue("TaxTypeCode",iSubTotalType.TaxCategory != null && iSubTotalType.TaxCategory.TaxScheme != null && iSubTotalType.TaxCategory.TaxScheme.TaxTypeCode.Value != null && !string.IsNullOrWhiteSpace(iSubTotalType.TaxCategory.TaxScheme.TaxTypeCode.Value) ? iSubTotalType.TaxCategory.TaxScheme.TaxTypeCode.Value : "");
                             taxcmd.Parameters.AddWithValue("TaxSchemeName", iSubTotalType.TaxCategory != null && iSubTotalType.TaxCategory.TaxScheme != null && iSubTotalType.TaxCategory.TaxScheme.Name != null ? iSubTotalType.TaxCategory.TaxScheme.Name.Value != null ? iSubTotalType.TaxCategory.TaxScheme.Name.Value : "" : "");

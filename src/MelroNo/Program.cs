@@ -52,7 +52,7 @@ namespace MelroNo
                 // This second option set and its table are built but never parsed here.
                 var p = new NDesk.Options.OptionSet { { "p={:}{/}", (n, v) => op.Add(n, v) }
                                     };
-                string jobname = Jobs[0].ToString();
+                string jobname = Jobs[0];
                 // The job name is matched case-insensitively against type names. If two types
                 // differ only by namespace, the first one found wins.
                 Type job = jobs.Where(x => x.Name.Equals(jobname, StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
@@ -64,19 +64,19 @@ namespace MelroNo
                     // values means name, string, string and int. Five adds a string. Six adds a
                     // start and end date. Any other count prints the job-not-found message even
                     // though the job exists.
-                    switch (Jobs.Count())
+                    switch (Jobs.Count)
                     {
                         case 4:
-                            Console.WriteLine(d.RunJob(Jobs[1].ToString(), Jobs[2].ToStringNullSafe(), Jobs[3].ChangeType<int>()));
+                            Console.WriteLine(d.RunJob(Jobs[1], Jobs[2].ToStringNullSafe(), Jobs[3].ChangeType<int>()));
                             break;
                         case 5:
-                            Console.WriteLine(d.RunJob(Jobs[1].ToString(), Jobs[2].ToStringNullSafe(), Jobs[3].ChangeType<int>(), Jobs[4].ToStringNullSafe()));
+                            Console.WriteLine(d.RunJob(Jobs[1], Jobs[2].ToStringNullSafe(), Jobs[3].ChangeType<int>(), Jobs[4].ToStringNullSafe()));
                             break;
                         case 6:
                             // An empty date argument defaults to a window from six days ago up to
                             // now. For example, run on the 10th, the start is the 4th at the
                             // current time of day.
-                            Console.WriteLine(d.RunJob(Jobs[1].ToString(), Jobs[2].ToStringNullSafe(), Jobs[3].ChangeType<int>(), string.IsNullOrEmpty(Jobs[4].ToString()) ? DateTime.Now.AddDays(-6) : Jobs[4].ChangeType<DateTime>(), string.IsNullOrEmpty(Jobs[5].ToString()) ? DateTime.Now : Jobs[5].ChangeType<DateTime>()));
+                            Console.WriteLine(d.RunJob(Jobs[1], Jobs[2].ToStringNullSafe(), Jobs[3].ChangeType<int>(), string.IsNullOrEmpty(Jobs[4]) ? DateTime.Now.AddDays(-6) : Jobs[4].ChangeType<DateTime>(), string.IsNullOrEmpty(Jobs[5]) ? DateTime.Now : Jobs[5].ChangeType<DateTime>()));
                             break;
                         default:
                             Console.WriteLine("'" + jobname + "' adlı görev bulunamadı");

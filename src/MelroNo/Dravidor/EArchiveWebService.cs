@@ -33,7 +33,7 @@ namespace MelroNo.Dravidor
         {
             httpRequestProperty.Headers[System.Net.HttpRequestHeader.Authorization] = "Bearer " + token;
 
-            context = new OperationContext((IContextChannel)client.InnerChannel);
+            context = new OperationContext(client.InnerChannel);
             context.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
         }
 
