@@ -630,7 +630,7 @@ namespace MelroNo.EDM
                         {
                             IntegrationCommon integrationCommon = new IntegrationCommon();
                             string file = integrationCommon.downloadFile(processType, inputReturn.InvoiceNo, invoice.FirstOrDefault().CONTENT.Value, IntecrationInvoice.FileType.Pdf, IntecrationInvoice.DemandType.SendBox, firmaHesap.VERGI_NO);
-                            DALTETECDal.UpdateIntegrationDocument(Conn, pIslemNo, invoice.FirstOrDefault().UUID, true, invoice.FirstOrDefault()?.ID, 1, "Gib e iletildi", "", processType);
+                            DALTETECDal.UpdateIntegrationDocument(Conn, pIslemNo, invoice.FirstOrDefault().UUID, true, invoice.FirstOrDefault()?.ID, (int)IntegrationType.EDM, "Gib e iletildi", "", processType);
                             // Opens the saved PDF with the shell's default handler on the machine
                             // running this code.
                             Process.Start(file);

@@ -32,16 +32,16 @@ namespace MelroNo.Entity
                     // sent.
                     switch (Tip)
                     {
-                        case 1:
+                        case (int)ProcessType.EInvoice:
                             if (!String.IsNullOrEmpty(documentCompanyInfo.InvoiceAttachment) && documentCompanyInfo.InvoiceAttachment.Length == 8) tegsId.Add(documentCompanyInfo.InvoiceAttachment);
                               break;
-                        case 2:
+                        case (int)ProcessType.EArchive:
                             if (!String.IsNullOrEmpty(documentCompanyInfo.ArchiveAttachment) && documentCompanyInfo.ArchiveAttachment.Length == 8) tegsId.Add(documentCompanyInfo.ArchiveAttachment);
                             break;
-                        case 3:
+                        case (int)ProcessType.EDespatch:
                             if (!String.IsNullOrEmpty(documentCompanyInfo.DespatchAttachment) && documentCompanyInfo.DespatchAttachment.Length == 8) tegsId.Add(documentCompanyInfo.DespatchAttachment);
                             break;
-                        case 4:
+                        case (int)ProcessType.CreditNote:
                             if (!String.IsNullOrEmpty(documentCompanyInfo.CreditNoteAttachment) && documentCompanyInfo.CreditNoteAttachment.Length == 8) tegsId.Add(documentCompanyInfo.CreditNoteAttachment);
                             break;
                         default:

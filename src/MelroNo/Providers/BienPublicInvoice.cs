@@ -1077,7 +1077,7 @@ namespace MelroNo.Providers
                             UBLVersionID = new BienService.UBLVersionIDType() { Value = "2.1" },
                             CustomizationID = new BienService.CustomizationIDType() { Value = "TR1.2" },
                             ProfileID = new BienService.ProfileIDType() { Value = InvoceTypeSend },
-                            ID = new BienService.IDType() { Value = integrationType == 0 ? fronAttechfile : PreviewIntegrastion == 1 ? customerCompany.EFATURA_NO : integrationType == IntegrationType.EDM ? "ABC2009123456789" : "" },
+                            ID = new BienService.IDType() { Value = integrationType == IntegrationType.DRAVIDOR ? fronAttechfile : PreviewIntegrastion == 1 ? customerCompany.EFATURA_NO : integrationType == IntegrationType.EDM ? "ABC2009123456789" : "" },
                             CopyIndicator = new BienService.CopyIndicatorType() { Value = false },
                             UUID = new BienService.UUIDType() { Value = UUID },
                             IssueDate = new BienService.IssueDateType() { Value = issueDate.IssueDate },

@@ -76,7 +76,7 @@ namespace MelroNo.Providers
                         case IntegrationType.DRAVIDOR:
                             // boDurum doubles as the login result here; if login fails nothing is
                             // written and the failure message is printed with an empty alias.
-                            string strToken = DravidorLogin.Login(1, documentCompanyInfo, ref boDurum);
+                            string strToken = DravidorLogin.Login((int)ProcessType.EInvoice, documentCompanyInfo, ref boDurum);
                             if (boDurum)
                             {
                                 _eInvoiceService.SetToken(strToken);

@@ -181,7 +181,7 @@ namespace MelroNo.Providers
                     switch (integrationType)
                     {
                         case IntegrationType.DRAVIDOR:
-                            Token = DravidorLogin.Login(1, documentCompanyInfo, ref rt);
+                            Token = DravidorLogin.Login((int)ProcessType.EInvoice, documentCompanyInfo, ref rt);
                             _eInvoiceService.SetToken(Token);
                             _eInvoiceService.HeaderInfo();
                             StatusModelOfCustomerQuestioningResponse customer = _eInvoiceService.CustomerQuestioning(customerCompany.VERGI_NO);

@@ -39,7 +39,7 @@ namespace MelroNo.Providers
                     // rt is set by the login call through ref; when it comes back false nothing is
                     // queried and the result keeps an empty data list with genericReturn left
                     // unset.
-                    Token = DravidorLogin.Login(1, documentCompanyInfo, ref rt);
+                    Token = DravidorLogin.Login((int)ProcessType.EInvoice, documentCompanyInfo, ref rt);
                     if (rt)
                     {
                         _eInvoiceService.SetToken(Token);
