@@ -601,7 +601,7 @@ namespace MelroNo.EDM
                     {
                         Firma firma = DALTETECDal.GetCustomerCompany(Conn, pIslemNo);
                         Firma firmaHesap = DALTETECDal.GetAccountingCompany(Conn, IntegrationType.EDM);
-                        int ileTip = firma.ILETIM_TUR.ChangeType<int>();
+                        int iletimTur = firma.ILETIM_TUR.ChangeType<int>();
                         // processType comes from inputReturn, and this value drives the file path
                         // and the stored process type.
                         ProcessType processType = inputReturn.ProcessType;
@@ -675,7 +675,7 @@ namespace MelroNo.EDM
             documentCompanyInfo = DALTETECDal.EFSabit(Con, integrationType);
             Firma firmaHesap = DALTETECDal.GetAccountingCompany(Con, integrationType);
             Firma firma = DALTETECDal.GetCustomerCompany(Con, IslemNo);
-            int ileTip = firma.ILETIM_TUR.ChangeType<int>();
+            int iletimTur = firma.ILETIM_TUR.ChangeType<int>();
             ProcessType processType = inputReturn.ProcessType;
 
             // A customer not yet marked as an e-invoice user is checked against the service. If it

@@ -11,10 +11,10 @@ namespace MelroNo.Entity
     {
         /// <summary>
         /// Returns the access token on success, the provider's error description on a rejected
-        /// login, and null when either attachment code is blank or any exception is thrown; rlet is
-        /// left unchanged in those null cases.
+        /// login, and null when either attachment code is blank or any exception is thrown;
+        /// loginSucceeded is left unchanged in those null cases.
         /// </summary>
-        public static string Login(int Tip, DocumentCompanyInfo documentCompanyInfo ,ref bool rlet)
+        public static string Login(int Tip, DocumentCompanyInfo documentCompanyInfo ,ref bool loginSucceeded)
         {
             // Both InvoiceAttachment and ArchiveAttachment must be present even when Tip selects
             // the despatch or credit note code.
@@ -25,7 +25,7 @@ namespace MelroNo.Entity
                     var _clientBaseAddress = ConfigurationManager.AppSettings["ClientBaseAddress"].ToString();
                     System.Net.Http.HttpClient client = new System.Net.Http.HttpClient();
                     client.BaseAddress = new Uri(_clientBaseAddress);
-                    List<string> tegsId = new List<string>();
+                    List<string> integratorCodes = new List<string>();
                     // Tip picks which attachment code becomes the integrator code: 1 invoice, 2
                     // archive, 3 despatch, 4 credit note, anything else invoice. A code is sent
                     // only when it is exactly 8 characters; otherwise an empty JSON array "[]" is
@@ -33,28 +33,28 @@ namespace MelroNo.Entity
                     switch (Tip)
                     {
                         case (int)ProcessType.EInvoice:
-                            if (!String.IsNullOrEmpty(documentCompanyInfo.InvoiceAttachment) && documentCompanyInfo.InvoiceAttachment.Length == 8) tegsId.Add(documentCompanyInfo.InvoiceAttachment);
+                            if (!String.IsNullOrEmpty(documentCompanyInfo.InvoiceAttachment) && documentCompanyInfo.InvoiceAttachment.Length == 8) integratorCodes.Add(documentCompanyInfo.InvoiceAttachment);
                               break;
                         case (int)ProcessType.EArchive:
-                            if (!String.IsNullOrEmpty(documentCompanyInfo.ArchiveAttachment) && documentCompanyInfo.ArchiveAttachment.Length == 8) tegsId.Add(documentCompanyInfo.ArchiveAttachment);
+                            if (!String.IsNullOrEmpty(documentCompanyInfo.ArchiveAttachment) && documentCompanyInfo.ArchiveAttachment.Length == 8) integratorCodes.Add(documentCompanyInfo.ArchiveAttachment);
                             break;
                         case (int)ProcessType.EDespatch:
-                            if (!String.IsNullOrEmpty(documentCompanyInfo.DespatchAttachment) && documentCompanyInfo.DespatchAttachment.Length == 8) tegsId.Add(documentCompanyInfo.DespatchAttachment);
+                            if (!String.IsNullOrEmpty(documentCompanyInfo.DespatchAttachment) && documentCompanyInfo.DespatchAttachment.Length == 8) integratorCodes.Add(documentCompanyInfo.DespatchAttachment);
                             break;
                         case (int)ProcessType.CreditNote:
-                            if (!String.IsNullOrEmpty(documentCompanyInfo.CreditNoteAttachment) && documentCompanyInfo.CreditNoteAttachment.Length == 8) tegsId.Add(documentCompanyInfo.CreditNoteAttachment);
+                            if (!String.IsNullOrEmpty(documentCompanyInfo.CreditNoteAttachment) && documentCompanyInfo.CreditNoteAttachment.Length == 8) integratorCodes.Add(documentCompanyInfo.CreditNoteAttachment);
                             break;
                         default:
-                            if (!String.IsNullOrEmpty(documentCompanyInfo.InvoiceAttachment) && documentCompanyInfo.InvoiceAttachment.Length == 8) tegsId.Add(documentCompanyInfo.InvoiceAttachment);
+                            if (!String.IsNullOrEmpty(documentCompanyInfo.InvoiceAttachment) && documentCompanyInfo.InvoiceAttachment.Length == 8) integratorCodes.Add(documentCompanyInfo.InvoiceAttachment);
                             break;
                     }
-                    string sTags = JsonConvert.SerializeObject(tegsId);
+                    string integratorCodesJson = JsonConvert.SerializeObject(integratorCodes);
                     Dictionary<string, string> postData = new Dictionary<string, string>
                 {
                     { "grant_type", "password" },
                     { "username", documentCompanyInfo.UserName },
                     { "password", documentCompanyInfo.Password },
-                   { "integrator_codes",  sTags}
+                   { "integrator_codes",  integratorCodesJson}
                 };
 
                     // The token request is a form-encoded password grant with the code list as a
@@ -63,7 +63,7 @@ namespace MelroNo.Entity
                     // Blocks on the async call; HttpClient is created per login and never
                     // disposed.
                     HttpResponseMessage response = client.PostAsync("Token", content).Result;
-                    rlet = response.IsSuccessStatusCode;
+                    loginSucceeded = response.IsSuccessStatusCode;
 
                     if (response.IsSuccessStatusCode)
                     {

@@ -771,7 +771,7 @@ namespace MelroNo.Providers
             Firma accountingcompany = DALTETECDal.GetAccountingCompany(Con, integrationType);
             Firma customerCompany = DALTETECDal.GetCustomerCompany(Con, IslemNo);
             bool expientBalance = DALTETECDal.GetCustomerBalance(Con).data;
-            int integrationType2 = customerCompany.ILETIM_TUR.ChangeType<int>();
+            int iletimTur = customerCompany.ILETIM_TUR.ChangeType<int>();
             var _ihracKayitli = customerCompany.SATIS_TUR == "IHRACKAYITLI";
 
             //Efatura Kdv Gösterilsin mi?
@@ -785,7 +785,7 @@ namespace MelroNo.Providers
                 case ProcessType.EArchive:
                 case ProcessType.Export:
                     {
-                        processType = integrationType2 == 1 ? ProcessType.EInvoice : integrationType2 == 2 ? ProcessType.EArchive : customerCompany.EFatura == 0 ? ProcessType.EArchive : _processType;
+                        processType = iletimTur == 1 ? ProcessType.EInvoice : iletimTur == 2 ? ProcessType.EArchive : customerCompany.EFatura == 0 ? ProcessType.EArchive : _processType;
                     }
                     break;
 
@@ -1054,12 +1054,12 @@ namespace MelroNo.Providers
                 }));
                 DocumentBillingRefeRance BillReference = new DocumentBillingRefeRance();
                 string acariComments = DALTETECDal.GetAcariComments(Con, IslemNo);
-                var string1 = acariComments.Split(';');
-                if (string1 != null && string1.Length >= 2)
+                var referenceParts = acariComments.Split(';');
+                if (referenceParts != null && referenceParts.Length >= 2)
                 {
-                    BillReference.FaturaNo = string1[0];
+                    BillReference.FaturaNo = referenceParts[0];
                     BillReference.Id = IslemNo.ToString();
-                    BillReference.InvoiceDate = string1[1].ChangeType<DateTime>();
+                    BillReference.InvoiceDate = referenceParts[1].ChangeType<DateTime>();
                 }
 
                 dynamic XML = null;
@@ -1676,12 +1676,12 @@ namespace MelroNo.Providers
             }
         }
 
-        private void PreviewIntegartion(string streamReader, string _IslemNo, string VergiNo, ProcessType processType, string filenamexls)
+        private void PreviewIntegartion(string streamReader, string _IslemNo, string VergiNo, ProcessType processType, string xsltFileName)
         {
             GenericReturn result = new GenericReturn();
             File.WriteAllText(_IslemNo.ToString() + ".xml", streamReader);
             var _streamReader = File.ReadAllText(_IslemNo.ToString() + ".xml");
-            string inputXml = TransformXMLToHTML(_streamReader, filenamexls);
+            string inputXml = TransformXMLToHTML(_streamReader, xsltFileName);
 
             byte[] data = CreateDocument(inputXml);
             var integration = new IntegrationCommon();

@@ -167,7 +167,7 @@ namespace MelroNo.Providers
                     {
                         Firma customerFirma = DALTETECDal.GetCustomerCompany(Conn, pIslemNo);
                         Firma accountingCompanyFirma = DALTETECDal.GetAccountingCompany(Conn, integrationType);
-                        int iletimtur = customerFirma.ILETIM_TUR.ChangeType<int>();
+                        int iletimTur = customerFirma.ILETIM_TUR.ChangeType<int>();
                         ProcessType processType = ProcessType.EDespatch;
                         var despatchs = IntegrationDespathcEDM.GetDespatch(new GetDespatchRequest
                         {
@@ -233,7 +233,7 @@ namespace MelroNo.Providers
 
             Firma myAccount = DALTETECDal.GetAccountingCompany(Con, integrationType);
             Firma otherFirma = DALTETECDal.GetCustomerCompany(Con, IslemNo);
-            int iletimtur = otherFirma.ILETIM_TUR.ChangeType<int>();
+            int iletimTur = otherFirma.ILETIM_TUR.ChangeType<int>();
             ProcessType processType = ProcessType.EDespatch;
             GIBUSER resultUser = new GIBUSER();
             var userResult = IntegrationDespathcEDM.CheckUser(new CheckUserRequest

@@ -22,13 +22,13 @@ namespace MelroNo.Providers
             IntegrationType integrationType = IntegrationType.DRAVIDOR;
             // IslemNo may hold several comma-separated numbers, for example "101,102"; empty
             // entries between commas are skipped.
-            var str = (IslemNo).Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            var islemNos = (IslemNo).Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
             using (SqlConnection Cnn = new SqlConnection(ConnectionString))
             {
                 Cnn.Open();
-                for (int i = 0; i < str.Length; i++)
+                for (int i = 0; i < islemNos.Length; i++)
                 {
-                    var checkInvoice = DALTETECDal.GetCheckInvoice(Cnn, str[i].ChangeType<decimal>());
+                    var checkInvoice = DALTETECDal.GetCheckInvoice(Cnn, islemNos[i].ChangeType<decimal>());
                     if (!string.IsNullOrWhiteSpace(checkInvoice.EFaturaNo))
                     {
 
@@ -38,7 +38,7 @@ namespace MelroNo.Providers
                         Check = CallService(checkInvoice, ConnectionString, integrationType);
                         if (Check.genericReturn.Sucess)
                         {
-                            DALTETECDal.UpdateIntegrationStatus(Cnn, str[i].ChangeType<decimal>(), Check.data, (int)integrationType);
+                            DALTETECDal.UpdateIntegrationStatus(Cnn, islemNos[i].ChangeType<decimal>(), Check.data, (int)integrationType);
                         }
                     }
                 }

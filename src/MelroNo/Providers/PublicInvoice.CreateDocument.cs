@@ -49,7 +49,7 @@ namespace MelroNo.Providers
                 List<TaxLegalMonetary> _paraList;
                 // ILETIM_TUR is converted to int only for the switch below. Later it is compared
                 // as the string "0" to choose ELEKTRONIK or KAGIT.
-                int stampCode = Extantion.ChangeType<int>(customerCompany.ILETIM_TUR);
+                int iletimTur = Extantion.ChangeType<int>(customerCompany.ILETIM_TUR);
                 bool _ihracKayitli = customerCompany.SATIS_TUR == "IHRACKAYITLI";
 
                 
@@ -72,7 +72,7 @@ namespace MelroNo.Providers
                     case ProcessType.EInvoice:
                     case ProcessType.EArchive:
                     case ProcessType.Export:
-                        switch (stampCode)
+                        switch (iletimTur)
                         {
                             case 1:
                                 processType = ProcessType.EInvoice;

@@ -15,10 +15,10 @@ namespace MelroNo.Providers
     public partial class PublicInvoice
     {
         /// <summary>
-        /// Stores the invoice as XML, or as a PDF built from the stylesheet in filenamexls, and
+        /// Stores the invoice as XML, or as a PDF built from the stylesheet in xsltFileName, and
         /// then opens the stored file.
         /// </summary>
-        private void PreviewIntegartion(string streamReader, string _IslemNo, string VergiNo, ProcessType processType, string filenamexls, FileType fileType = FileType.Xml)
+        private void PreviewIntegartion(string streamReader, string _IslemNo, string VergiNo, ProcessType processType, string xsltFileName, FileType fileType = FileType.Xml)
         {
             var returnValue = new GenericReturn();
 
@@ -36,7 +36,7 @@ namespace MelroNo.Providers
             if (fileType == FileType.Pdf)
             {
 
-                var responseData = TransformXMLToHTML(xml, filenamexls);
+                var responseData = TransformXMLToHTML(xml, xsltFileName);
                 byte[] PdfData = CreateDocument(responseData);
                 Path = integration.downloadFile(processType, _IslemNo, PdfData, FileType.Pdf, DemandType.InBox, VergiNo);
 

@@ -296,7 +296,6 @@ namespace MelroNo.Providers
                         dravidorEArchive.StatusModelOfEArchiveInvoiceProcessResponse result2 = new dravidorEArchive.StatusModelOfEArchiveInvoiceProcessResponse();
                         var request = requestBody as dravidorEArchive.SendEArchiveInvoiceRequest;
                         result2 = _eArchiveService.SendEArchiveInvoice(request);
-                        dravidorEArchive.EArchiveInvoiceViewRequest Denemepdfrequest = new dravidorEArchive.EArchiveInvoiceViewRequest();
 
                         if (result2 != null && result2.Status.Status == dravidorEArchive.StatusEnum.Successful)
                         {

@@ -74,7 +74,7 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
                     string KytRefNo = string.Empty;
                     string GibKod = string.Empty;
                     DespatchEntityErpData _erpDataEntity = new DespatchEntityErpData();
-                    var ask = GetDespatchMaster(FrmKod, _belgeNo);
+                    var master = GetDespatchMaster(FrmKod, _belgeNo);
                     decimal SipIslemNo = 0;
                     string gibDS= "";
                     string SevkSaat= "";
@@ -83,15 +83,15 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
                     decimal SevkAdr = 0;
                     // Only the first master row is read, because of the break. With no rows, every
                     // key stays 0 or empty and the later lookups run with those values.
-                    foreach (DataRow drowask in ask.Rows)
+                    foreach (DataRow masterRow in master.Rows)
                     {
-                        SipIslemNo = Extantion.ChangeType<decimal>(drowask["SipIslemNo"]);
-                        gibDS = Extantion.ToStringNullSafe(drowask["SevkTarihi"]);
-                        KytRefNo = Extantion.ToStringNullSafe(drowask["BlgRefNo"]);
-                        SevkSaat = Extantion.ToStringNullSafe(drowask["SevkSaat"]);
-                        MdKod = Extantion.ChangeType<decimal>(drowask["MdKod"]);
-                        SatisTemsilcisi = Extantion.ChangeType<decimal>(drowask["SipSatisTemsilcisi"]);
-                        SevkAdr = Extantion.ChangeType<decimal>(drowask["SevAdrNo"]);
+                        SipIslemNo = Extantion.ChangeType<decimal>(masterRow["SipIslemNo"]);
+                        gibDS = Extantion.ToStringNullSafe(masterRow["SevkTarihi"]);
+                        KytRefNo = Extantion.ToStringNullSafe(masterRow["BlgRefNo"]);
+                        SevkSaat = Extantion.ToStringNullSafe(masterRow["SevkSaat"]);
+                        MdKod = Extantion.ChangeType<decimal>(masterRow["MdKod"]);
+                        SatisTemsilcisi = Extantion.ChangeType<decimal>(masterRow["SipSatisTemsilcisi"]);
+                        SevkAdr = Extantion.ChangeType<decimal>(masterRow["SevAdrNo"]);
                         break;
                     }
                     // The sales representative and delivery-address number from the master row
@@ -168,7 +168,7 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
                     var guid = Guid.NewGuid();
                     // Each master row writes a full header block. More than one row would repeat
                     // UUID, IssueDate and the other single-occurrence elements.
-                    foreach (DataRow hdr in ask.Rows)
+                    foreach (DataRow hdr in master.Rows)
                     {
                         _xmlFile.WriteElementString("cbc:UUID", Extantion.ToStringNullSafe(guid).ToUpper());
                         _xmlFile.WriteElementString("cbc:IssueDate", Extantion.ToStringNullSafe(hdr["IssueDate"]));
