@@ -37,8 +37,8 @@ namespace MelroNo.Providers
                     documentCompanyInfo = DALTETECDal.EFSabit(Conn, IntegrationType.DRAVIDOR);
                     Firma f = DALTETECDal.GetAccountingCompany(Conn, IntegrationType.DRAVIDOR);
                     // rt is set by the login call through ref; when it comes back false nothing is
-                    // queried and the result keeps an empty data list with genericReturn left
-                    // unset.
+                    // queried and the result keeps an empty data list and the genericReturn its
+                    // constructor made, whose Sucess is false.
                     Token = DravidorLogin.Login((int)ProcessType.EInvoice, documentCompanyInfo, ref rt);
                     if (rt)
                     {
