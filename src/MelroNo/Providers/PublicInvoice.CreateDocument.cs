@@ -1682,13 +1682,13 @@ namespace MelroNo.Providers
                                                 Value = "0015"
                                             }
                                         },
-                                        TaxExemptionReason = ((string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 1 && (decimal)x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description) && string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 2 && (decimal)x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description)) ? null : new TaxExemptionReasonType
+                                        TaxExemptionReason = ((string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 1 && x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description) && string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 2 && x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description)) ? null : new TaxExemptionReasonType
                                         {
-                                            Value = exemptions.Where((Exemption x) => x.Tip != 3 && (decimal)x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description
+                                            Value = exemptions.Where(x => x.Tip != 3 && x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description
                                         }),
-                                        TaxExemptionReasonCode = ((string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 1 && (decimal)x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code) && string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 2 && (decimal)x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code)) ? null : new TaxExemptionReasonCodeType
+                                        TaxExemptionReasonCode = ((string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 1 && x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code) && string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 2 && x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code)) ? null : new TaxExemptionReasonCodeType
                                         {
-                                            Value = exemptions.Where((Exemption x) => x.Tip != 3 && (decimal)x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code
+                                            Value = exemptions.Where(x => x.Tip != 3 && x.Tax == item["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code
                                         })
                                     }
                                 });
@@ -1737,13 +1737,13 @@ namespace MelroNo.Providers
                                             Value = item2["VergiKodu"].ToStringNullSafe()
                                         }
                                     },
-                                    TaxExemptionReason = ((string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 1 && (decimal)x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Description) && string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 2 && (decimal)x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Description)) ? null : new TaxExemptionReasonType
+                                    TaxExemptionReason = ((string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 1 && x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Description) && string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 2 && x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Description)) ? null : new TaxExemptionReasonType
                                     {
-                                        Value = exemptions.Where((Exemption x) => x.Tip != 3 && (decimal)x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Description
+                                        Value = exemptions.Where(x => x.Tip != 3 && x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Description
                                     }),
-                                    TaxExemptionReasonCode = ((string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 1 && (decimal)x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Code) && string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 2 && (decimal)x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Code)) ? null : new TaxExemptionReasonCodeType
+                                    TaxExemptionReasonCode = ((string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 1 && x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Code) && string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 2 && x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Code)) ? null : new TaxExemptionReasonCodeType
                                     {
-                                        Value = exemptions.Where((Exemption x) => x.Tip != 3 && (decimal)x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Code
+                                        Value = exemptions.Where(x => x.Tip != 3 && x.Tax == item2["Deger"].ChangeType<decimal>()).FirstOrDefault()?.Code
                                     })
                                 }
                             });
@@ -1789,13 +1789,13 @@ namespace MelroNo.Providers
                                                 Value = item3["OrjinalKodu"].ToStringNullSafe()
                                             }
                                         },
-                                        TaxExemptionReason = ((string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 1 && (decimal)x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description) && string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 2 && (decimal)x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description)) ? null : new TaxExemptionReasonType
+                                        TaxExemptionReason = ((string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 1 && x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description) && string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 2 && x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description)) ? null : new TaxExemptionReasonType
                                         {
-                                            Value = exemptions.Where((Exemption x) => x.Tip != 3 && (decimal)x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description
+                                            Value = exemptions.Where(x => x.Tip != 3 && x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Description
                                         }),
-                                        TaxExemptionReasonCode = ((string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 1 && (decimal)x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code) && string.IsNullOrEmpty(exemptions.Where((Exemption x) => x.Tip == 2 && (decimal)x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code)) ? null : new TaxExemptionReasonCodeType
+                                        TaxExemptionReasonCode = ((string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 1 && x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code) && string.IsNullOrEmpty(exemptions.Where(x => x.Tip == 2 && x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code)) ? null : new TaxExemptionReasonCodeType
                                         {
-                                            Value = exemptions.Where((Exemption x) => x.Tip != 3 && (decimal)x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code
+                                            Value = exemptions.Where(x => x.Tip != 3 && x.Tax == item3["KDV_ORANI"].ChangeType<decimal>()).FirstOrDefault()?.Code
                                         })
                                     }
                                 });
