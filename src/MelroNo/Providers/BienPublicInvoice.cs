@@ -962,7 +962,7 @@ namespace MelroNo.Providers
                     TaxAmount = new BienService.TaxAmountType
                     {
                         currencyID = customerCompany.DOVIZ_KODU,
-                        Value = Convert.ToDecimal(taxLegalMonetaryList.Sum(x => x.TevKifatTutari.ChangeType<decimal>()))
+                        Value = taxLegalMonetaryList.Sum(x => x.TevKifatTutari.ChangeType<decimal>())
                     },
                     TaxSubtotal = GetInvoiceTaxSubtotals2().ToArray()
                 };
@@ -1655,8 +1655,8 @@ namespace MelroNo.Providers
                 {
                     withholdings.ForEach(w => taxSubtotalList.Add(new BienService.TaxSubtotalType
                     {
-                        TaxAmount = new BienService.TaxAmountType { Value = Convert.ToDecimal(w.TaxAmount), currencyID = customerCompany.DOVIZ_KODU },
-                        Percent = new BienService.PercentType1 { Value = Convert.ToDecimal(w.TaxAmount) != 0 ? Convert.ToDecimal(w.Percent) : 0 },
+                        TaxAmount = new BienService.TaxAmountType { Value = w.TaxAmount, currencyID = customerCompany.DOVIZ_KODU },
+                        Percent = new BienService.PercentType1 { Value = w.TaxAmount != 0 ? w.Percent : 0 },
                         TaxCategory = new BienService.TaxCategoryType { TaxScheme = new BienService.TaxSchemeType { TaxTypeCode = new BienService.TaxTypeCodeType { Value = w.TaxTypeCode }, Name = new BienService.NameType1 { Value = w.TaxTypeName } } }
                     }));
                     return taxSubtotalList;

@@ -437,7 +437,7 @@ namespace MelroNo.Providers
                     // It is attached only when that sum is non-zero (see WithholdingTaxTotal).
                     TaxTotalType _taxTotal = new TaxTotalType()
                     {
-                        TaxAmount = new TaxAmountType() { currencyID = customerCompany.DOVIZ_KODU, Value = Convert.ToDecimal(_paraList.Sum(x => Extantion.ChangeType<decimal>(x.TevKifatTutari))) },
+                        TaxAmount = new TaxAmountType() { currencyID = customerCompany.DOVIZ_KODU, Value = _paraList.Sum(x => Extantion.ChangeType<decimal>(x.TevKifatTutari)) },
                         TaxSubtotal = CalculateWithholdingTax().ToArray()
                     };
 
@@ -1818,12 +1818,12 @@ namespace MelroNo.Providers
                             {
                                 TaxAmount = new TaxAmountType
                                 {
-                                    Value = Convert.ToDecimal(w.TaxAmount),
+                                    Value = w.TaxAmount,
                                     currencyID = customerCompany.DOVIZ_KODU
                                 },
                                 Percent = new PercentType1
                                 {
-                                    Value = ((Convert.ToDecimal(w.TaxAmount) != 0m) ? Convert.ToDecimal(w.Percent) : 0m)
+                                    Value = ((w.TaxAmount != 0m) ? w.Percent : 0m)
                                 },
                                 TaxCategory = new TaxCategoryType
                                 {
