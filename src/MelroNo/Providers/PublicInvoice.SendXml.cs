@@ -433,8 +433,8 @@ namespace MelroNo.Providers
                         }
                         else
                         {
-                            // This also runs when result2 is null. In that case result2.Entity
-                            // throws, because the null check sits only on the success condition.
+                            // result2 is never null here: a failed call throws out of
+                            // SendEArchiveInvoice instead.
                             if (result2.Entity != null)
                             {
                                 // Max returns the largest Warning message by string order, or null
