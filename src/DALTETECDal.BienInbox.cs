@@ -87,13 +87,15 @@ public static partial class DALTETECDal
             // Creates the sending party as a customer when none exists yet. The key is MUSVERNO,
             // which is matched against the VknTckn value passed in as @MUSKOD, so one tax number
             // maps to one customer. The new MUSNO is the current maximum plus one. For example, if
-            // the largest MUSNO is 120, the new customer gets 121. The same MUSNO is used as
-            // CariNo for the Adres and AMusteri1 rows, which ties the three tables together.
+            // the largest MUSNO is 120, the new customer gets 121; on an empty table it is 1. The
+            // IDENTITY_INSERT OFF runs right after the insert, whether or not it succeeded. The
+            // same MUSNO is used as CariNo for the Adres and AMusteri1 rows, which ties the three
+            // tables together.
             var strMusteriEkle =
                 @"declare @MusNo decimal=0,@CariNo decimal=0,@IsIndentity int=0
                             if not exists(select 1 from AMUSTERI where MUSVERNO=@MUSKOD)
                             begin
-                            select @MusNo=max(MUSNO)+1 from AMUSTERI
+                            select @MusNo=isnull(max(MUSNO),0)+1 from AMUSTERI
 		                   	    select @IsIndentity=is_identity from sys.columns c 
 						    join sys.objects o on o.object_id=c.object_id 
 						    and o.name='AMUSTERI' and c.name='MUSNO'
@@ -102,10 +104,10 @@ public static partial class DALTETECDal
 
                             insert into AMUSTERI(MUSNO,MUSKOD,MUSADI,MUSVERGI,MUSVERNO,KULNO,MUSADRES1,MUSADRES2,MUSTEL,MUSTEL2,MUSFAX,MUSIL,MUSILCE,Kilitli)
 			                values(@MusNo,@MUSKOD,convert(varchar(50),@MUSADI),@MUSVERGI,@MUSVERNO,1,@MUSADRES1,@MUSADRES2,@MUSTEL,'0',@MUSFAX,@MUSIL,convert(varchar(50),@MUSILCE),'Açık')
+                            if @IsIndentity=1
+                              SET IDENTITY_INSERT AMUSTERI OFF
                             if exists (select 1 from AMUSTERI where MUSNO=@MusNo)
                                 begin
-                                if @IsIndentity=1
-                                  SET IDENTITY_INSERT AMUSTERI OFF
 
                            
                                 if not exists(select 1 from Adres where CariKodu=@MUSKOD)
@@ -891,13 +893,11 @@ where SenderIndentifier=@SenderIndentifier and ISNULL(m.OurCode,'')=''";
                                             : "");
                                     comm.Parameters.AddWithValue("OrderTypeName",
                                         orderLineReference.OrderReference.OrderTypeCode != null
-                                            ? orderLineReference.OrderReference.OrderTypeCode.name
+                                            ? orderLineReference.OrderReference.OrderTypeCode.name.ToStringNullSafe()
                                             : "");
-                                    // The check is on OrderTypeCode, but the value read is
-                                    // SalesOrderID. A reference that has a type code but no sales
-                                    // order ID throws here.
+                                    // A reference without a sales order ID stores an empty one.
                                     comm.Parameters.AddWithValue("SalesOrderID",
-                                        orderLineReference.OrderReference.OrderTypeCode != null
+                                        orderLineReference.OrderReference.SalesOrderID != null
                                             ? orderLineReference.OrderReference.SalesOrderID.Value
                                             : "");
                                     // A missing UUID is stored as the all-zero GUID string rather

@@ -67,15 +67,15 @@ public static partial class DALTETECDal
                     ";
             // The customer batch creates the sender only when no AMUSTERI row has its tax number
             // in MUSVERNO; otherwise it just returns the existing MUSNO. The new MUSNO is max+1,
-            // which is NULL on an empty table. When MUSNO is an identity column, explicit values
-            // are allowed only between the IDENTITY_INSERT ON and OFF statements, so those two
-            // must enclose the insert. The address row is added only if none exists for the sender
-            // code, and the mail row only if none exists for the new number. Both run only when
-            // the customer row was actually created.
+            // or 1 on an empty table. When MUSNO is an identity column, explicit values are
+            // allowed only between the IDENTITY_INSERT ON and OFF statements, so those two enclose
+            // the insert, and OFF runs whether or not the insert succeeded. The address row is
+            // added only if none exists for the sender code, and the mail row only if none exists
+            // for the new number. Both run only when the customer row was actually created.
             string customerQuery = @"declare @MusNo decimal=0,@CariNo decimal=0,@IsIndentity int=0
                             if not exists(select 1 from AMUSTERI where MUSVERNO=@MUSKOD)
                             begin
-                            select @MusNo=max(MUSNO)+1 from AMUSTERI
+                            select @MusNo=isnull(max(MUSNO),0)+1 from AMUSTERI
                                 select @IsIndentity=is_identity from sys.columns c 
                                 join sys.objects o on o.object_id=c.object_id 
                                 and o.name='AMUSTERI' and c.name='MUSNO'
@@ -84,11 +84,10 @@ public static partial class DALTETECDal
 
                             insert into AMUSTERI(MUSNO,MUSKOD,MUSADI,MUSVERGI,MUSVERNO,KULNO,MUSADRES1,MUSADRES2,MUSTEL,MUSTEL2,MUSFAX,MUSIL,MUSILCE,Kilitli)
                             values(@MusNo,@MUSKOD,convert(varchar(50),@MUSADI),@MUSVERGI,@MUSVERNO,1,@MUSADRES1,@MUSADRES2,@MUSTEL,'0',@MUSFAX,@MUSIL,convert(varchar(50),@MUSILCE),'Açık')
+                            if @IsIndentity=1
+                              SET IDENTITY_INSERT AMUSTERI OFF
                             if exists (select 1 from AMUSTERI where MUSNO=@MusNo)
                                 begin
-                                if @IsIndentity=1
-                                  SET IDENTITY_INSERT AMUSTERI OFF
-
                                 if not exists(select 1 from Adres where CariKodu=@MUSKOD)
                                 begin
                                 insert into Adres(CariNo,CariKodu,CariAdi,AdresNo,Adres1,Adres2,Il,Ilce,Ulke,TelUlkeKodu,Tel1,KulNo,VergiDairesi,VergiNo,eFaturaMukellefimi,eFaturaGuncellemeTarihi,Alias)
@@ -518,13 +517,13 @@ public static partial class DALTETECDal
                                 command.Parameters.AddWithValue("InvoiceId", InvoiceId);
                                 command.Parameters.AddWithValue("InvoiceItemId", InvoiceItemId);
                                 // The order reference, its ID and IssueDate are required.
-                                // SalesOrderID is read whenever OrderTypeCode is present, and is
-                                // written as empty otherwise.
+                                // A type code without a name, or a reference without a
+                                // SalesOrderID, is written as empty.
                                 command.Parameters.AddWithValue("IID", OrderLineReference.OrderReference.ID.Value);
                                 command.Parameters.AddWithValue("IssueDate", OrderLineReference.OrderReference.IssueDate.Value);
                                 command.Parameters.AddWithValue("OrderTypeCode", OrderLineReference.OrderReference.OrderTypeCode != null ? OrderLineReference.OrderReference.OrderTypeCode.Value : "");
-                                command.Parameters.AddWithValue("OrderTypeName", OrderLineReference.OrderReference.OrderTypeCode != null ? OrderLineReference.OrderReference.OrderTypeCode.name : "");
-                                command.Parameters.AddWithValue("SalesOrderID", OrderLineReference.OrderReference.OrderTypeCode != null ? OrderLineReference.OrderReference.SalesOrderID.Value : "");
+                                command.Parameters.AddWithValue("OrderTypeName", OrderLineReference.OrderReference.OrderTypeCode != null ? OrderLineReference.OrderReference.OrderTypeCode.name.ToStringNullSafe() : "");
+                                command.Parameters.AddWithValue("SalesOrderID", OrderLineReference.OrderReference.SalesOrderID != null ? OrderLineReference.OrderReference.SalesOrderID.Value : "");
                                 // A missing UUID is stored as the all-zero GUID string so the
                                 // column is never null.
                                 command.Parameters.AddWithValue("UUID", OrderLineReference.UUID != null ? OrderLineReference.UUID.Value : Guid.Empty.ToString());
