@@ -402,9 +402,9 @@ namespace MelroNo.EDM
         }
 
         /// <summary>
-        /// Imports incoming invoices addressed to this company for the date range. Errors on a
-        /// single invoice are swallowed, so the returned Sucess reflects only the sign-in and the
-        /// overall call, not each insert.
+        /// Imports incoming invoices addressed to this company for the date range. An invoice
+        /// that cannot be read sets Sucess false and adds its ID and error to the message; the
+        /// others are still stored.
         /// </summary>
         public GenericReturn<string> GetBuyingInvoice(string pConnectionString, DateTime startDate, DateTime endDate)
         {
@@ -538,9 +538,10 @@ namespace MelroNo.EDM
 
                                 DALTETECDal.InsertInvoice(Conn, ItemInvoiceTtype, invoiceLineTypes, supplierPartyType);
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
-
+                                GenericResonse.genericReturn.Sucess = false;
+                                GenericResonse.genericReturn.Message += " " + DownloadInvoice.ID + " " + ex.Message;
                             }
                         }
                     }

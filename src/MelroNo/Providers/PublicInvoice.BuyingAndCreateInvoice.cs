@@ -14,7 +14,8 @@ namespace MelroNo.Providers
         /// <summary>
         /// Downloads the incoming e-invoice envelopes in the given date range, stores each
         /// invoice's lines and supplier party, and saves a copy of each file. Returns an empty
-        /// string on success. On failure it returns the login result or the exception message.
+        /// string on success. On failure it returns the login result or the exception message,
+        /// or the number and error of each invoice that could not be read.
         /// </summary>
         public string GetBuyingInvoice(string pConnectionString, DateTime startDate, DateTime endDate)
         {
@@ -144,14 +145,15 @@ namespace MelroNo.Providers
                                                     invoiceLineList.Add(invoiceLine);
                                                 }
 
-                                                // Any parse or insert failure in this try is
-                                                // swallowed. The loop moves on, and the PDF below is
-                                                // still saved even though no database row was
-                                                // written.
+                                                // A parse failure in this try adds the invoice
+                                                // number and the error to the returned message.
+                                                // The loop moves on, and the PDF below is still
+                                                // saved.
                                                 DALTETECDal.InsertInvoice(Conn, invcs, invoiceLineList, supplierPartyType);
                                             }
-                                            catch (Exception)
+                                            catch (Exception ex)
                                             {
+                                                message += invcs.InvoiceNo + " " + ex.Message + " ";
                                             }
                                             IntegrationCommon integrationCommon = new IntegrationCommon();
                                             // The PDF is preferred. The XML fallback is still
