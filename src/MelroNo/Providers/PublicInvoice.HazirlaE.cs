@@ -71,20 +71,19 @@ namespace MelroNo.Providers
                     // added, while 1.5 gives 2 and one is.
                     if (Convert.ToInt32(istissuc.Select("VERGI_ORANI = 1").Sum(x => Convert.ToDecimal(x["TUTAR_B"]))) > 0)
                     {
-                        // DataTable.Select("") returns every row. TaxableAmount and TaxAmount
-                        // therefore both hold the sum over all rates, not only the rate-1 rows
+                        // TaxableAmount and TaxAmount both hold the sum over the rate-1 rows
                         // tested above.
                         TaxSubtotalTypem.Add(new TaxSubtotalType()
                         {
                             TaxableAmount = new TaxableAmountType()
                             {
                                 currencyID = CommonInvoiceSetting.CustomerCompany.DOVIZ_KODU,
-                                Value = Convert.ToDecimal(istissuc.Select("").Sum(x => Convert.ToDecimal(x["TUTAR_B"])))
+                                Value = Convert.ToDecimal(istissuc.Select("VERGI_ORANI = 1").Sum(x => Convert.ToDecimal(x["TUTAR_B"])))
                             },
                             TaxAmount = new TaxAmountType()
                             {
                                 currencyID = CommonInvoiceSetting.CustomerCompany.DOVIZ_KODU,
-                                Value = Convert.ToDecimal(istissuc.Select("").Sum(x => Convert.ToDecimal(x["TUTAR_B"])))
+                                Value = Convert.ToDecimal(istissuc.Select("VERGI_ORANI = 1").Sum(x => Convert.ToDecimal(x["TUTAR_B"])))
                             },
                             Percent = new PercentType1()
                             {
@@ -170,6 +169,8 @@ namespace MelroNo.Providers
                     itemExportRecord.Gtip = itemNoGtip.Gtip;
                     itemExportRecord.TaxPercent = Extantion.ChangeType<decimal>(dr["Kdv"]);
                 }
+                else
+                    itemExportRecord.TaxPercent = Extantion.ChangeType<decimal>(dr["Kdv"]);
                 // VAT worked out from the item percent, used only for export-registered sales. For
                 // example, 18 / 100 * 1000 = 180. When the flag is off the value is 0.
                 var innKdvHesap = _ihracKayitli ? itemExportRecord.TaxPercent / 100 * Extantion.ChangeType<decimal>(dr["KdvsizSatirToplami"]) : 0;
@@ -590,9 +591,9 @@ namespace MelroNo.Providers
                                 {
                                     new TaxSubtotalType()
                                     {
-                                        // Percent here is always itemExportRecord.TaxPercent. It
-                                        // keeps its newly constructed value unless one of the
-                                        // branches before this switch filled it.
+                                        // Percent here is always itemExportRecord.TaxPercent:
+                                        // the item record's with both export flags on, else the
+                                        // row's own Kdv.
                                         TaxableAmount = new TaxableAmountType()
                                         {
                                             currencyID = CommonInvoiceSetting.CustomerCompany.DOVIZ_KODU,
