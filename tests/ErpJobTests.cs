@@ -36,13 +36,36 @@ namespace MelroNo.Tests
             // The job keeps a copy of what it sent in its working directory.
             var sent = XDocument.Load(Path.Combine(Path.GetDirectoryName(Run.Exe), "5001.xml")).Root;
             Assert.Equal(referans, (string)sent.Element(Cbc + "ID"));
+            Assert.Equal("2", (string)sent.Element(Cbc + "LineCountNumeric"));
+            Assert.Equal("2026-12-15", (string)sent.Descendants(Cbc + "ActualDespatchDate").Single());
             Assert.Equal(new[] { "Teslimat rampa 2.", "Kırılacak eşya var." }, sent.Elements(Cbc + "Note").Select(n => n.Value));
             Assert.Equal("1234567890", sent.Descendants(Cac + "DespatchSupplierParty").Descendants(Cbc + "ID").First().Value);
             Assert.Equal("3880412345", sent.Descendants(Cac + "DeliveryCustomerParty").Descendants(Cbc + "ID").First().Value);
+            // The buyer's address is where it takes delivery (its warehouse 501), not the sender's.
+            Assert.Equal("Yenimahalle", (string)sent.Descendants(Cac + "DeliveryCustomerParty").Descendants(Cbc + "CitySubdivisionName").Single());
             Assert.Equal("06 ABC 123", (string)sent.Descendants(Cbc + "LicensePlateID").Single());
             Assert.Equal("Mehmet Yılmaz", (string)sent.Descendants(Cac + "DriverPerson").Single().Element(Cbc + "FirstName"));
             Assert.Equal(new[] { "C62:12", "KGM:40.5" }, sent.Elements(Cac + "DespatchLine").Select(l => l.Element(Cbc + "DeliveredQuantity"))
                 .Select(q => (string)q.Attribute("unitCode") + ":" + decimal.Parse(q.Value, System.Globalization.CultureInfo.InvariantCulture).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)));
+        }
+
+        [Fact]
+        public void AQuantityIsWrittenWithADecimalPointUnderATurkishLocale()
+        {
+            Run.ProgramIn("tr_TR.UTF-8", "-j", "ERPDespatchService", "-p", Database.ConnectionString, "-p", "5003", "-p", "0");
+
+            var sent = XDocument.Load(Path.Combine(Path.GetDirectoryName(Run.Exe), "5003.xml")).Root;
+            string quantity = (string)sent.Element(Cac + "DespatchLine").Element(Cbc + "DeliveredQuantity");
+            Assert.Equal(2.75m, decimal.Parse(quantity, System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void ADespatchWithoutLinesIsNotSentAndReservesNoReference()
+        {
+            string output = Run.Program("-j", "ERPDespatchService", "-p", Database.ConnectionString, "-p", "5004", "-p", "0");
+
+            Assert.Contains("İrsaliye kalemi bulunamadı.", output);
+            Assert.Equal(0, System.Convert.ToInt32(Database.Scalar("SELECT COUNT(*) FROM GibReferansTakip WHERE IslemNo=5004")));
         }
 
         [Fact]

@@ -28,7 +28,8 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
         protected XmlTextWriter _xmlFile;
 
         /// <summary>
-        /// Returns the service's result description, or an empty string when no ticket is issued.
+        /// Returns the service's result description, a message when the despatch has no lines or
+        /// no reference could be reserved, or an empty string when no ticket is issued.
         /// The connection string and the document number (IslemNo) come from the arguments;
         /// _integrationType is not read, and the company code comes from FrmKod.
         /// </summary>
@@ -102,15 +103,14 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
                     Address adres = new Address();
                     DriverPerson driverPerson = new DriverPerson();
                     LicensePlateID licensePlateID = new LicensePlateID();
-                    // LineCountNumeric stays 0 or 1, since the loop breaks after the first row. It
-                    // is written later as the line count even when there are several despatch
-                    // lines.
+                    // LineCountNumeric is the number of despatch lines, each written below as a
+                    // DespatchLine.
                     int LineCountNumeric = 0;
                     // The warehouse address, driver and plate are taken from the first item row
                     // only.
                     foreach (DataRow drow in despatch.Rows)
                     {
-                        LineCountNumeric = LineCountNumeric + 1;
+                        LineCountNumeric = despatch.Rows.Count;
                         adres.BuildingNumber = Extantion.ToStringNullSafe(drow["CikisAdresDetay"]);
                         adres.CityName = Extantion.ToStringNullSafe(drow["CIl"]);
                         adres.CitySubdivisionName = Extantion.ToStringNullSafe(drow["CIlce"]);
@@ -130,10 +130,16 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
 
                         break;
                     }
+                    // A despatch without item rows is not sent, and no reference is reserved for it.
+                    if (despatch.Rows.Count == 0)
+                        return "İrsaliye kalemi bulunamadı.";
                     // This reserves the document ID under type "I". That reservation is what
                     // DeleteGibReferans releases, or UpdateGibReferans completes, after the send.
                     // If gibDS is empty or unparsable, the conversion here decides what happens.
                     GibKod = GetGibReferans(FrmKod, SipIslemNo, Extantion.ChangeType<DateTime>(gibDS), "I", 666);
+                    // With no reference the document has no ID, so it is not sent.
+                    if (string.IsNullOrEmpty(GibKod))
+                        return "İrsaliye numarası alınamadı.";
                     // The sender is looked up by passing the company code as both company and
                     // party key, so the company's own record is returned.
                     var Sender = GetSublierCustomer(FrmKod, FrmKod);
@@ -245,8 +251,7 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
 
                         _xmlFile.WriteStartElement("cac:DigitalSignatureAttachment");
                         _xmlFile.WriteStartElement("cac:ExternalReference");
-                        // The URI is built from the reserved reference, so it is empty when
-                        // GetGibReferans fails.
+                        // The URI is built from the reserved reference.
                         _xmlFile.WriteElementString("cbc:URI", "#Sign-Id-SignatureId-" + GibKod);
                         _xmlFile.WriteEndElement();
                         _xmlFile.WriteEndElement();
@@ -274,9 +279,8 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
                         _xmlFile.WriteElementString("cbc:Name", Extantion.ToStringNullSafe(header["Firma"]));
                         _xmlFile.WriteEndElement();
 
-                        // This relies on adres having been filled in from the first despatch row.
-                        // With no rows its properties are unset, and adres.Country is null, which
-                        // throws on the Country.Name read.
+                        // adres was filled in from the first despatch row; a despatch without
+                        // rows has returned above.
                         _xmlFile.WriteStartElement("cac:PostalAddress");
                         _xmlFile.WriteElementString("cbc:StreetName", adres.StreetName);
                         _xmlFile.WriteElementString("cbc:BuildingNumber", adres.BuildingNumber);
@@ -304,8 +308,8 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
                         _xmlFile.WriteEndElement();
                     }
 
-                    // Only the first customer row is written. The customer's postal address also
-                    // reuses the warehouse city, district and country.
+                    // Only the first customer row is written. Its postal address is the delivery
+                    // address (the first row of adrBilgiler).
                     foreach (DataRow header in customer.Rows)
                     {
                         _xmlFile.WriteStartElement("cac:DeliveryCustomerParty");
@@ -321,11 +325,12 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
                         _xmlFile.WriteElementString("cbc:Name", Extantion.ToStringNullSafe(header["Firma"]));
                         _xmlFile.WriteEndElement();
 
+                        DataRow deliveryAddress = adrBilgiler.Rows.Count > 0 ? adrBilgiler.Rows[0] : null;
                         _xmlFile.WriteStartElement("cac:PostalAddress");
-                        _xmlFile.WriteElementString("cbc:CitySubdivisionName", adres.CitySubdivisionName);
-                        _xmlFile.WriteElementString("cbc:CityName", adres.CityName);
+                        _xmlFile.WriteElementString("cbc:CitySubdivisionName", Extantion.ToStringNullSafe(deliveryAddress?["SvIlce"]));
+                        _xmlFile.WriteElementString("cbc:CityName", Extantion.ToStringNullSafe(deliveryAddress?["SvIl"]));
                         _xmlFile.WriteStartElement("cac:Country");
-                        _xmlFile.WriteElementString("cbc:Name", adres.Country.Name);
+                        _xmlFile.WriteElementString("cbc:Name", Extantion.ToStringNullSafe(deliveryAddress?["SvUlke"]));
                         _xmlFile.WriteEndElement();
                         _xmlFile.WriteEndElement();
 
@@ -368,17 +373,15 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
 
                     _xmlFile.WriteStartElement("cac:Delivery");
                     _xmlFile.WriteStartElement("cac:Despatch");
-                    // The despatch date is a fixed literal and does not come from SevkTarihi. Only
-                    // the time comes from the data.
-                    _xmlFile.WriteElementString("cbc:ActualDespatchDate", "2020-07-02");
+                    // The despatch date and time come from SevkTarihi and SevkSaat.
+                    _xmlFile.WriteElementString("cbc:ActualDespatchDate", Extantion.ChangeType<DateTime>(gibDS).ToString("yyyy-MM-dd"));
                     _xmlFile.WriteElementString("cbc:ActualDespatchTime", SevkSaat);
                     _xmlFile.WriteEndElement();
                     _xmlFile.WriteEndElement();
 
                     _xmlFile.WriteEndElement();
 
-                    // Every item row becomes one DespatchLine, while the header count above is at
-                    // most 1.
+                    // Every item row becomes one DespatchLine, as counted in the header above.
                     foreach (DataRow drow in despatch.Rows)
                     {
                         _xmlFile.WriteStartElement("cac:DespatchLine");
@@ -386,9 +389,9 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
 
                         _xmlFile.WriteStartElement("cbc:DeliveredQuantity");
                         _xmlFile.WriteAttributeString("unitCode", Extantion.ToStringNullSafe(drow["Birim"]));
-                        // The quantity is converted to decimal first, so its text uses
-                        // decimal.ToString under the current culture.
-                        _xmlFile.WriteString(Extantion.ToStringNullSafe(Extantion.ChangeType<decimal>(drow["StBMik"])));
+                        // The quantity is converted to decimal first and written in XML's decimal
+                        // form, whatever the current culture.
+                        _xmlFile.WriteString(XmlConvert.ToString(Extantion.ChangeType<decimal>(drow["StBMik"])));
                         _xmlFile.WriteEndElement();
 
                         _xmlFile.WriteStartElement("cbc:OutstandingQuantity");
@@ -549,8 +552,8 @@ namespace TelraDex.Providers.ExchangeClick.ERP.Despatch
 
                         conn.Open();
 
-                               // When the call fails, an empty reference is returned and the
-                               // document ID is written empty.
+                               // When the call fails, an empty reference is returned, and RunJob
+                               // sends nothing.
                                cmd.ExecuteNonQuery();
                         GibRef = Extantion.ToStringNullSafe(cmd.Parameters["Referans"].Value);
                     }
